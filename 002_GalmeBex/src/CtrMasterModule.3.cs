@@ -1,0 +1,740 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Obvevia_DLL;
+using CymeBex;
+using ZedGraph;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Net.NetworkInformation;
+using System.IO.Ports;
+using System.Threading;
+using ThoughtWorks.QRCode.Codec;
+using ThoughtWorks.QRCode.Codec.Data;
+
+
+namespace GalmeBex
+{
+    /// <summary>
+    /// 主控模块
+    /// </summary>
+    public partial class CtrMasterModule : UserControl
+    {
+        #region 控制大功率功率矫正
+
+        /// <summary>
+        /// 显示读到的矫正系数
+        /// </summary>
+        private void ShowReadCorrectionResult()
+        {
+            // Only the voltage boxes are reset to black; the power and current boxes keep their
+            // colour.
+            tbPowerCorrectVoltagePer0.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer10.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer20.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer30.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer40.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer50.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer60.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer70.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer80.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer90.ForeColor = Color.Black;
+            tbPowerCorrectVoltagePer100.ForeColor = Color.Black;
+
+            // Uses the same id pairs as the set button: the voltage id plus 16 gives the power id
+            // for the same step.
+            tbPowerCorrectVoltagePer0.Text = UIHelper.GetParaValue(393488, 48);
+            tbPowerCorrectPowerPer0.Text = UIHelper.GetParaValue(393504, 48);
+            tbPowerCorrectVoltagePer10.Text = UIHelper.GetParaValue(393489, 48);
+            tbPowerCorrectPowerPer10.Text = UIHelper.GetParaValue(393505, 48);
+            tbPowerCorrectVoltagePer20.Text = UIHelper.GetParaValue(393490, 48);
+            tbPowerCorrectPowerPer20.Text = UIHelper.GetParaValue(393506, 48);
+            tbPowerCorrectVoltagePer30.Text = UIHelper.GetParaValue(393491, 48);
+            tbPowerCorrectPowerPer30.Text = UIHelper.GetParaValue(393507, 48);
+            tbPowerCorrectVoltagePer40.Text = UIHelper.GetParaValue(393492, 48);
+            tbPowerCorrectPowerPer40.Text = UIHelper.GetParaValue(393508, 48);
+            tbPowerCorrectVoltagePer50.Text = UIHelper.GetParaValue(393493, 48);
+            tbPowerCorrectPowerPer50.Text = UIHelper.GetParaValue(393509, 48);
+            tbPowerCorrectVoltagePer60.Text = UIHelper.GetParaValue(393494, 48);
+            tbPowerCorrectPowerPer60.Text = UIHelper.GetParaValue(393510, 48);
+            tbPowerCorrectVoltagePer70.Text = UIHelper.GetParaValue(393495, 48);
+            tbPowerCorrectPowerPer70.Text = UIHelper.GetParaValue(393511, 48);
+            tbPowerCorrectVoltagePer80.Text = UIHelper.GetParaValue(393496, 48);
+            tbPowerCorrectPowerPer80.Text = UIHelper.GetParaValue(393512, 48);
+            tbPowerCorrectVoltagePer90.Text = UIHelper.GetParaValue(393497, 48);
+            tbPowerCorrectPowerPer90.Text = UIHelper.GetParaValue(393513, 48);
+            tbPowerCorrectVoltagePer100.Text = UIHelper.GetParaValue(393498, 48);
+            tbPowerCorrectPowerPer100.Text = UIHelper.GetParaValue(393514, 48);
+
+            tbCurrentElectricPower0.Text = UIHelper.GetParaValue(256, 48);
+            tbCurrentElectricPower10.Text = UIHelper.GetParaValue(257, 48);
+            tbCurrentElectricPower20.Text = UIHelper.GetParaValue(258, 48);
+            tbCurrentElectricPower30.Text = UIHelper.GetParaValue(259, 48);
+            tbCurrentElectricPower40.Text = UIHelper.GetParaValue(260, 48);
+            tbCurrentElectricPower50.Text = UIHelper.GetParaValue(261, 48);
+            tbCurrentElectricPower60.Text = UIHelper.GetParaValue(262, 48);
+            tbCurrentElectricPower70.Text = UIHelper.GetParaValue(263, 48);
+            tbCurrentElectricPower80.Text = UIHelper.GetParaValue(264, 48);
+            tbCurrentElectricPower90.Text = UIHelper.GetParaValue(265, 48);
+            tbCurrentElectricPower100.Text = UIHelper.GetParaValue(266, 48);
+        }
+
+        private void btnSetCorrectionPara_Click(object sender, EventArgs e)
+        {
+            // Set true before the boxes are read. If it is false afterwards, the else branch only
+            // reports that the values could not be taken.
+            clsMainControl.bSetParaCondition = true;
+            // Cleared first so entries from an earlier click are not mixed into this submission.
+            clsMainControl.ManualSetParaList.Clear();
+
+            // Voltage ids 393488–393498 and power ids 393504–393514 run one per 10 % step, with
+            // the power id always 16 above its voltage id. Current ids 256–266 follow the same
+            // steps.
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer0, 48, 393488);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer10, 48, 393489);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer20, 48, 393490);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer30, 48, 393491);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer40, 48, 393492);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer50, 48, 393493);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer60, 48, 393494);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer70, 48, 393495);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer80, 48, 393496);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer90, 48, 393497);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer100, 48, 393498);
+
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer0, 48, 393504);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer10, 48, 393505);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer20, 48, 393506);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer30, 48, 393507);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer40, 48, 393508);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer50, 48, 393509);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer60, 48, 393510);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer70, 48, 393511);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer80, 48, 393512);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer90, 48, 393513);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer100, 48, 393514);
+
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower0, 48, 256);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower10, 48, 257);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower20, 48, 258);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower30, 48, 259);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower40, 48, 260);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower50, 48, 261);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower60, 48, 262);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower70, 48, 263);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower80, 48, 264);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower90, 48, 265);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower100, 48, 266);
+
+            if(clsMainControl.bSetParaCondition)
+            {
+                clsMainControl.InitSetParaDetailList();
+                // An empty detail list means every value matches the device, so only a notice is
+                // shown.
+                if(clsMainControl.setParaDetailList.Count()==0)
+                {
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.NO_NEED_UPDATE));
+                }
+                else
+                {
+                    FrmSetParaDetail frm = new FrmSetParaDetail();
+                    frm.ShowDialog();
+                }
+            }
+            else
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.GET_PARA_FAIL));
+            }
+        }
+        #endregion
+
+        private void myBtn_Click(object sender, EventArgs e)
+        {
+            // Throws InvalidCastException if this handler is wired to anything other than a
+            // myButton.
+            myButton b = (myButton)sender;
+            b.Checked = !b.Checked;
+        }
+
+        #region 读取参数通用方法
+
+        /// <summary>
+        /// 将数据存储区的数据清零
+        /// </summary>
+        private static void InitReadParaDataBuffer()
+        {
+            clsMainControl.readParaResultList.Clear();
+            for (int i = 0; i < clsMainControl.ManualReadParaList.Count(); i++)
+            {
+                byte[] btemp = clsMainControl.ManualReadParaList[i];
+                // Builds the id big-endian from the first four bytes, e.g. 00 06 00 1B gives
+                // 0x0006001B = 393243. Each entry needs at least four bytes. A first byte of 128
+                // or more overflows int and, unchecked, the id comes out negative.
+                int controlID = btemp[0] * 16777216 + btemp[1] * 65536 + btemp[2] * 256 + btemp[3];
+                // Only ids already in CurrentValue get their timestamps reset and a "-"
+                // placeholder result. Ids the dictionary lacks are skipped and get no result
+                // entry.
+                if (clsMainControl.CurrentValue.ContainsKey(controlID))
+                {
+                    DataMsg data = clsMainControl.CurrentValue[controlID];
+                    data.readTime = DateTime.Now;
+                    data.recReadDataType = 0;
+                    data.recSetDataType = 0;
+                    data.recReadTime = new DateTime();
+                    // The changed record is stored back into the dictionary, so the reset holds
+                    // even if DataMsg is a value type.
+                    clsMainControl.CurrentValue[controlID] = data;
+                    READ_PARA_RESULT temp = new READ_PARA_RESULT();
+                    temp.controlID = controlID;
+                    temp.result = "-";
+                    temp.value = "-";
+                    clsMainControl.readParaResultList.Add(temp);
+                }
+            }
+        }
+
+        #endregion
+
+        private void tmr_ShowState_Tick(object sender, EventArgs e)
+        {
+            if (bAutoRun)
+            {
+                    // iCalPowerIndex 1–10 highlights the 10 %–100 % box and writes the live value
+                    // into it. The 0 % box is never highlighted, and any index outside 1–10 leaves
+                    // every box in the window colour.
+                    if (this.iCalPowerIndex==1)
+                    {
+                        tbCurrentElectricPower10.BackColor = Color.Gold;
+                        tbCurrentElectricPower10.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {                       
+                        tbCurrentElectricPower10.BackColor = SystemColors.Window;
+                    }
+                    if (this.iCalPowerIndex == 2)
+                    {
+                        tbCurrentElectricPower20.BackColor = Color.Gold;
+                        tbCurrentElectricPower20.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower20.BackColor = SystemColors.Window;
+                    }
+
+                    if (this.iCalPowerIndex == 3)
+                    {
+                        tbCurrentElectricPower30.BackColor = Color.Gold;
+                        tbCurrentElectricPower30.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower30.BackColor = SystemColors.Window;
+                    }
+
+                    if (this.iCalPowerIndex == 4)
+                    {
+                        tbCurrentElectricPower40.BackColor = Color.Gold;
+                        tbCurrentElectricPower40.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower40.BackColor = SystemColors.Window;
+                    }
+
+                    if (this.iCalPowerIndex == 5)
+                    {
+                        tbCurrentElectricPower50.BackColor = Color.Gold;
+                        tbCurrentElectricPower50.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower50.BackColor = SystemColors.Window;
+                    }
+
+                    if (this.iCalPowerIndex == 6)
+                    {
+                        tbCurrentElectricPower60.BackColor = Color.Gold;
+                        tbCurrentElectricPower60.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower60.BackColor = SystemColors.Window;
+                    }
+
+                    if (this.iCalPowerIndex == 7)
+                    {
+                        tbCurrentElectricPower70.BackColor = Color.Gold;
+                        tbCurrentElectricPower70.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower70.BackColor = SystemColors.Window;
+                    }
+
+                    if (this.iCalPowerIndex == 8)
+                    {
+                        tbCurrentElectricPower80.BackColor = Color.Gold;
+                        tbCurrentElectricPower80.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower80.BackColor = SystemColors.Window;
+                    }
+
+                    if (this.iCalPowerIndex == 9)
+                    {
+                        tbCurrentElectricPower90.BackColor = Color.Gold;
+                        tbCurrentElectricPower90.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower90.BackColor = SystemColors.Window;
+                    }
+
+                    if (this.iCalPowerIndex == 10)
+                    {
+                        tbCurrentElectricPower100.BackColor = Color.Gold;
+                        tbCurrentElectricPower100.Text = dPowerCorrectionCurrentPAValue.ToString();
+                    }
+                    else
+                    {
+                        tbCurrentElectricPower100.BackColor = SystemColors.Window;
+                    }
+            }
+
+            // Re-evaluated on every tick, so a mode change shows or hides the factory and admin
+            // controls without reopening the view.
+            if (clsMainControl.mode == MODE.FACTORY || clsMainControl.mode == MODE.ADMIN)
+            {
+                btnSetCorrectionPara.Enabled = true;
+                btnSetTempPara.Enabled = true;
+                btnSetParam.Enabled = true;
+                btnSetPower.Enabled = true;
+                btnSetLight.Enabled = true;
+                btnSetAllPara.Visible = true;
+                gbExfactoryMode.Visible = true;
+                gbLaserModel.Visible = true;
+                groupBoxSN.Visible = true;
+                gbLaserUseTime.Visible = true;
+                gbLaserUseTimeUnchange.Visible = true;
+                gbSetLaserTime.Visible = true;
+                btnClearFiberBrokeAlarm.Visible = true;
+            }
+            else
+            {
+                btnSetCorrectionPara.Enabled = false;
+                btnSetTempPara.Enabled = false;
+                btnSetParam.Enabled = false;
+                btnSetPower.Enabled = false;
+                btnSetLight.Enabled = false;
+                btnSetAllPara.Visible = false;
+                groupBoxSN.Visible = false;
+                gbExfactoryMode.Visible = false;
+                gbLaserModel.Visible = false;
+                gbLaserUseTime.Visible = false;
+                gbLaserUseTimeUnchange.Visible = false;
+                gbSetLaserTime.Visible = false;
+                btnClearFiberBrokeAlarm.Visible = false;
+            }
+            
+            // The numbers are bit positions within status words 0x00070080 and 0x00070081. Several
+            // indicators share a bit and so show the same state: bit 0 for the two AC/DC boxes, 8
+            // for DCDC and high-reflex, 15 for the two high-reflection boxes, and 4–7 for the
+            // light and scattered-light boxes.
+            UIHelper.SetPicBoxState(pbRegistrationCodeExpired, 48, 0x_0007_0080, 20, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLaserRegistrationCodeExpired, 48, 0x_0007_0080, 22, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbEmissionAlarm, 48, 0x_0007_0080, 12, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbPowerAlarm, 48, 0x_0007_0080, 14, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbTempHigh, 48, 0x_0007_0081, 1, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbTempLow, 48, 0x_0007_0081, 24, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbMoreAlarm, 48, 0x_0007_0081, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbACDC, 48, 0x_0007_0080, 0, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbDCDCAlarm, 48, 0x_0007_0080, 8, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbHighRef, 48, 0x_0007_0080, 15, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLight1, 48, 0x_0007_0080, 4, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLight2, 48, 0x_0007_0080, 5, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLight3, 48, 0x_0007_0080, 6, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLight4, 48, 0x_0007_0080, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbDewAlarm, 48, 0x_0007_0080, 23, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+
+            lblPowerBaseline.Text = UIHelper.GetParaValue(0x_0006_001B, 48);
+            lblPowerV.Text = UIHelper.GetParaValue(0x_0006_0015, 48);
+
+            UIHelper.SetPicBoxState(pbACDCAlarm, 48, 0x_0007_0080, 0, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbHighReflex, 48, 0x_0007_0080, 8, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+
+            // These labels follow each button's Checked state, which myBtn_Click flips on click.
+            // They do not depend on any value read from the device.
+            if (myBtnACDCErr.Checked)
+            {
+                lblACDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.FAULT);
+            }
+            else
+            {
+                lblACDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.NORMAL);
+            }
+            if (myBtnACDCOpen.Checked)
+            {
+                lblACDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.OPEN);
+            }
+            else
+            {
+                lblACDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.CLOSE);
+            }
+            if (myBtnCurrentErr.Checked)
+            {
+                lblDCDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.FAULT);
+            }
+            else
+            {
+                lblDCDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.NORMAL);
+            }
+            if (myBtnOPEN.Checked)
+            {
+                lblDCDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.OPEN);
+            }
+            else
+            {
+                lblDCDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.CLOSE);
+            }
+
+            lblTemp1.Text = UIHelper.GetParaValue(0x_0006_0090, 48);
+            lblTemp2.Text = UIHelper.GetParaValue(0x_0006_0091, 48);
+            lblTemp3.Text = UIHelper.GetParaValue(0x_0006_0092, 48);
+            lblTemp4.Text = UIHelper.GetParaValue(0x_0006_0093, 48);
+            lblTemp5.Text = UIHelper.GetParaValue(0x_0006_00A0, 48);
+            lblScatteredLight1.Text = UIHelper.GetParaValue(0x_0006_0020, 48);
+            lblScatteredLight2.Text = UIHelper.GetParaValue(0x_0006_0021, 48);
+            lblScatteredLight3.Text = UIHelper.GetParaValue(0x_0006_0022, 48);
+            lblScatteredLight4.Text = UIHelper.GetParaValue(0x_0006_0023, 48);
+            lblHighReflexDetect1.Text = UIHelper.GetParaValue(0x_0006_0030, 48);
+            lblBaseline.Text = UIHelper.GetParaValue(0x_0006_001A, 48);
+
+            UIHelper.SetPicBoxState(pbAlarmHighReflexMonitor1, 48, 0x_0007_0080, 15, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmScatteredLight1, 48, 0x_0007_0080, 4, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmScatteredLight2, 48, 0x_0007_0080, 5, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmScatteredLight3, 48, 0x_0007_0080, 6, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmScatteredLight4, 48, 0x_0007_0080, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+
+            lblLPV.Text = UIHelper.GetParaValue(0x_0006_00A5, 48);
+
+            int iPowerOnSecond = UIHelper.GetNumParaValue(0x_0004_009E, 48);
+            int iEmissionOnSecond = UIHelper.GetNumParaValue(0x_0004_009F, 48);
+
+            // Converts seconds to hh:mm:ss, e.g. 3725 → 01:02:05. Hours do not wrap at 24, and
+            // PadLeft only sets a minimum width, so 360000 s shows as 100:00:00.
+            tbPowerOnTime.Text = (iPowerOnSecond / 3600).ToString().PadLeft(2, '0') + ":" + (iPowerOnSecond / 60 % 60).ToString().PadLeft(2, '0') + ":" + (iPowerOnSecond % 60).ToString().PadLeft(2, '0');
+            tbLaserOnTime.Text = (iEmissionOnSecond / 3600).ToString().PadLeft(2, '0') + ":" + (iEmissionOnSecond / 60 % 60).ToString().PadLeft(2, '0') + ":" + (iEmissionOnSecond % 60).ToString().PadLeft(2, '0');
+
+        }
+
+        //激光器设备型号设置
+        #region 读取返回激光器厂家设备型号
+        private void btnReadLaserModel_Click(object sender, EventArgs e)
+        {
+            string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x3F, null, 0);//读激光器型号的指令
+            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
+            clsMainControl.bRecReadLaserModel = false;
+
+            // Waits up to 100 × 10 ms, about one second, on the UI thread. The form cannot repaint
+            // or take input until a reply flag is seen or the wait ends.
+            for (int i = 0; i < 100; i++)
+            {
+                if (clsMainControl.bRecReadLaserModel)
+                {
+                    tbLaserModel.Text = clsMainControl.sLaserModel;
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_SUCCESS));
+                    return;
+                }
+                else
+                {
+                    Thread.Sleep(10);
+                }
+            }
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_RESPONSE_TIMEOUT));
+        }
+        #endregion
+
+        #region 设置激光器厂家设备型号
+        private void btnSetLaserModel_Click(object sender, EventArgs e)
+        {
+
+            // An empty or whitespace-only model is refused before anything is sent.
+            if (tbLaserModel.Text.Trim() == "")
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.LASER_MODEL_NOT_BLANK));
+                return;
+            }
+
+            // Encoding.Default uses the machine's ANSI code page, so the bytes for non-ASCII model
+            // text depend on the PC. The byte count, not the character count, is sent as the
+            // length.
+            byte[] data = System.Text.Encoding.Default.GetBytes(tbLaserModel.Text.Trim());
+            string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x40, data, data.Count());//设置激光器型号的指令
+            // The flag is cleared before the send, so a true left from an earlier set does not
+            // count as success.
+            clsMainControl.bRecSetModel = false;
+            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
+
+            for (int i = 0; i < 100; i++)
+            {
+                if (clsMainControl.bRecSetModel)
+                {
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_SUCCESS));
+                    return;
+                }
+                else
+                {
+                    Thread.Sleep(10);
+                }
+            }
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_RESPONSE_TIMEOUT));
+        }
+        #endregion
+
+        /// <summary>
+        /// 设置激光器厂家设定时间
+        /// </summary>
+        private void btnSetLaserTime_Click(object sender, EventArgs e)
+        {
+            // Years before 2000 cannot be expressed as the one-byte offset used below.
+            if (dtpSetLaserTime.Value.Year < 2000)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.PARA_WRONG));
+            }
+            else
+            {
+                // This must be true before the send. The wait below treats it turning false as a
+                // lost connection and stops at once.
+                clsMainControl.bSetParaPermission = true;
+                byte[] timeBuff = new byte[6];
+                // The year is sent as an offset from 2000 in one byte, so 2024 becomes 24. Only
+                // years 2000–2255 fit, because the unchecked byte cast wraps higher years modulo
+                // 256. Month to second always fit in a byte.
+                timeBuff[0] = (byte)(dtpSetLaserTime.Value.Year - 2000);
+                timeBuff[1] = Convert.ToByte(dtpSetLaserTime.Value.Month);
+                timeBuff[2] = Convert.ToByte(dtpSetLaserTime.Value.Day);
+                timeBuff[3] = Convert.ToByte(dtpSetLaserTime.Value.Hour);
+                timeBuff[4] = Convert.ToByte(dtpSetLaserTime.Value.Minute);
+                timeBuff[5] = Convert.ToByte(dtpSetLaserTime.Value.Second);
+                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x39, timeBuff, (byte)(timeBuff.Count()));
+                clsMainControl.bRecSetLaserTime = false;
+                UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
+
+                for (int i = 0; i < 100; i++)
+                {
+                    if (!clsMainControl.bSetParaPermission)
+                    {
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.CONNECT_ABNORMAL));
+                        return;
+                    }
+                    else if (clsMainControl.bRecSetLaserTime)
+                    {
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_SUCCESS));
+                        return;
+                    }
+                    else
+                    {
+                        Thread.Sleep(10);
+                    }
+
+                }
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_RESPONSE_TIMEOUT));
+            }
+        }
+
+        private void btnReadComputerTime_Click(object sender, EventArgs e)
+        {
+            // Only fills the picker; nothing is sent until the set-time button is pressed.
+            dtpSetLaserTime.Value = DateTime.Now;
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_SUCCESS));
+        }
+
+        #region 清空激光器使用时长
+        private void btnResetLaserUseTime_Click(object sender, EventArgs e)
+        {
+            // The clear command carries no payload. Success is reported only once the device's
+            // reply sets the flag.
+            string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x70, null, 0);
+            clsMainControl.bRecClearLaserWorkTime = false;
+            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
+
+            for (int i = 0; i < 100; i++)
+            {
+                if (clsMainControl.bRecClearLaserWorkTime)
+                {
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.CLEAR_SUCCESS));
+                    return;
+                }
+                else
+                {
+                    Thread.Sleep(10);
+                }
+            }
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.CLEAR_RESPONSE_TIMEOUT));
+        }
+        #endregion
+
+        #region 设置激光器开机和出光时间
+        private void btnSetLaserUseTime_Click(object sender, EventArgs e)
+        {
+            int powerOnHours = 0;
+            int powerOnMinutes = 0;
+            int powerOnSeconds = 0;
+            int emissionOnHours = 0;
+            int emissionOnMinutes = 0;
+            int emissionOnSeconds = 0;
+
+            // Every field must parse as an int, or nothing is sent and a parameter error is shown.
+            if (int.TryParse(tbPowerOnHours.Text, out powerOnHours) && int.TryParse(tbPowerOnMinutes.Text, out powerOnMinutes) && int.TryParse(tbPowerOnSeconds.Text, out powerOnSeconds) && int.TryParse(tbEmissionOnHours.Text, out emissionOnHours) && int.TryParse(tbEmissionOnMinutes.Text, out emissionOnMinutes) && int.TryParse(tbEmissionOnSeconds.Text, out emissionOnSeconds))
+            {
+                // The fields are not range-checked and are simply summed, so 0 h 90 min 0 s is
+                // sent as 5400 s, the same as 1 h 30 min. A negative total makes Convert.ToUInt32
+                // throw.
+                int iPowerOnSecond = powerOnHours * 3600 + powerOnMinutes * 60 + powerOnSeconds;
+                int iEmissionOnSecond = emissionOnHours * 3600 + emissionOnMinutes * 60 + emissionOnSeconds;
+                // Payload layout: bytes 0–3 hold the power-on seconds and bytes 4–7 the emission
+                // seconds, each big-endian.
+                byte[] data = new byte[8];
+                byte[] bpowerONtime = new byte[4];
+                byte[] bemissiontime = new byte[4];
+                // BitConverter returns the low byte first on little-endian machines, so the
+                // reversed copy below puts each count on the wire big-endian. For example, 1 h 2
+                // min 5 s = 3725 s = 0x00000E8D is sent as 00 00 0E 8D.
+                bpowerONtime = BitConverter.GetBytes(Convert.ToUInt32(iPowerOnSecond));
+                bemissiontime = BitConverter.GetBytes(Convert.ToUInt32(iEmissionOnSecond));
+                data[0] = bpowerONtime[3];
+                data[1] = bpowerONtime[2];
+                data[2] = bpowerONtime[1];
+                data[3] = bpowerONtime[0];
+                data[4] = bemissiontime[3];
+                data[5] = bemissiontime[2];
+                data[6] = bemissiontime[1];
+                data[7] = bemissiontime[0];
+                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x69, data, (byte)(8));
+                clsMainControl.bRecSetLaserWorkTime = false;
+                UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
+                for (int i = 0; i < 100; i++)
+                {
+                    if (clsMainControl.bRecSetLaserWorkTime)
+                    {
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_SUCCESS));
+                        return;
+                    }
+                    else
+                    {
+                        Thread.Sleep(10);
+                    }
+                }
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_RESPONSE_TIMEOUT));
+            }
+            else
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.PARA_WRONG));
+            }
+        }
+        #endregion
+
+        private void btnReadTime_Click(object sender, EventArgs e)
+        {
+            int iPowerOnSecond = UIHelper.GetNumParaValue(0x_0004_009C, 48);
+            int iEmissionOnSecond = UIHelper.GetNumParaValue(0x_0004_009D, 48);
+
+            // The same split as the status display, but into separate boxes, so the values can be
+            // edited and sent back with the set button.
+            tbPowerOnHours.Text = (iPowerOnSecond / 3600).ToString().PadLeft(2, '0');
+            tbPowerOnMinutes.Text = (iPowerOnSecond / 60 % 60).ToString().PadLeft(2, '0');
+            tbPowerOnSeconds.Text = (iPowerOnSecond % 60).ToString().PadLeft(2, '0');
+            tbEmissionOnHours.Text = (iEmissionOnSecond / 3600).ToString().PadLeft(2, '0');
+            tbEmissionOnMinutes.Text = (iEmissionOnSecond / 60 % 60).ToString().PadLeft(2, '0');
+            tbEmissionOnSeconds.Text = (iEmissionOnSecond % 60).ToString().PadLeft(2, '0');
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_SUCCESS));
+        }
+
+        #region 用户模式参数设置
+        private void btnSetUserMode_Click(object sender, EventArgs e)
+        {
+            // A lock date before 2000 is refused for the same one-byte year offset.
+            if (dtpLockDate.Value.Year < 2000)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.PARA_WRONG));
+            }
+            else
+            {
+                byte[] lockbuff = new byte[3];
+                // Same one-byte year offset as the clock command, so 2030 is sent as 30. Only day
+                // precision is sent.
+                lockbuff[0] = (byte)(dtpLockDate.Value.Year - 2000);
+                lockbuff[1] = Convert.ToByte(dtpLockDate.Value.Month);
+                lockbuff[2] = Convert.ToByte(dtpLockDate.Value.Day);
+                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x42, lockbuff, (byte)(lockbuff.Count()));
+                clsMainControl.bRecSetUserMode = false;
+                UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
+
+                for (int i = 0; i < 100; i++)
+                {
+                    if (clsMainControl.bRecSetUserMode)
+                    {
+                        // The usage-time reset runs only after the device confirms the lock date.
+                        // It sends its own command, waits up to another second and shows its own
+                        // message, so the user sees two messages.
+                        btnResetLaserUseTime_Click(null, null);
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_SUCCESS));
+                        return;
+                    }
+                    else
+                    {
+                        Thread.Sleep(10);
+                    }
+                }
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_RESPONSE_TIMEOUT));
+            }
+        }
+        #endregion
+
+        private void btnReadSN_Click(object sender, EventArgs e)
+        {
+            if (clsMainControl.ParamList != null)
+            {
+                // Set true before the read. If it is false once the results are in, the result
+                // form opens instead of the serial number.
+                clsMainControl.bReadParaResultSuccess = true;
+                // A fresh list holding just the serial-number id replaces any earlier read list.
+                clsMainControl.ManualReadParaList = new List<byte[]>();
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(48, 0x0004000F));
+                // GetCmd is expected to build SendStr from the list set just above, so it has to
+                // come after that list is filled.
+                clsMainControl.GetCmd(false);
+                // This runs after the list is set, so the placeholder covers this id, and before
+                // the send, so a fast reply is not wiped.
+                InitReadParaDataBuffer();
+                UDPHelper.Send(System.Text.Encoding.ASCII.GetBytes(clsMainControl.SendStr));
+            }
+            // Polls up to 12 × 100 ms, about 1.2 s, on the UI thread. The loop also runs when
+            // ParamList is null and nothing was sent.
+            for (int i = 0; i < 12; i++)
+            {
+                if (UIHelper.CheckReadParaResult())
+                {
+                    if (clsMainControl.bReadParaResultSuccess)
+                    {
+                        txtSN.Text =UIHelper.GetParaValue(0x0004000F, 48);
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_SUCCESS));
+                        break;
+                    }
+                    else
+                    {
+                        FrmReadParaResult frm = new FrmReadParaResult();
+                        frm.ShowDialog();
+                        break;
+                    }
+                }
+                Thread.Sleep(100);
+            }
+        }
+    }
+}

@@ -1,0 +1,522 @@
+using DevComponents.DotNetBar;
+using Obvevia_DLL;
+using CymeBex;
+using System;
+using System.Threading;
+using System.Windows.Forms;
+namespace GalmeBex
+{
+	public partial class CtrMasterModule : UserControl
+	{
+		public void LoadLanguage()
+		{
+			label41.Text = clsMainControl.GetTitleName(TITLE_NAME.TO_RUN);
+			tabItem3.Text = clsMainControl.GetTitleName(TITLE_NAME.LASER_ALARM);
+			tabItem2.Text = clsMainControl.GetTitleName(TITLE_NAME.LASER_STATUS);
+			tabItem_Basic.Text = clsMainControl.GetTitleName(TITLE_NAME.INFOMATION_AND_SETTING);
+			tabItem_Temp.Text = clsMainControl.GetTitleName(TITLE_NAME.TEMP_CURVE_PARA);
+			tabItem_Correction.Text = clsMainControl.GetTitleName(TITLE_NAME.POWER_DISPLAY_CORRECTION_PARA);
+			tabItem_SystemPara.Text = clsMainControl.GetTitleName(TITLE_NAME.SYSTEM_PARA);
+			label31.Text = clsMainControl.GetTitleName(TITLE_NAME.To_Stop);
+			label32.Text = clsMainControl.GetTitleName(TITLE_NAME.GATE_STATUS);
+			lblAlarmRegistrationCodeExpired.Text = UIHelper.GetBitParaName(458880, 48, 20);
+			label29.Text = UIHelper.GetBitParaName(458881, 48, 7);
+			label34.Text = UIHelper.GetBitParaName(458880, 48, 4);
+			lblAlarmLaserRegistrationCodeExpired.Text = clsMainControl.GetTitleName(TITLE_NAME.laser_warn_message6);
+			label36.Text = UIHelper.GetBitParaName(458881, 48, 24);
+			label35.Text = UIHelper.GetBitParaName(458880, 48, 5);
+			lblAlarmRTCFailure.Text = UIHelper.GetBitParaName(458880, 48, 12);
+			label33.Text = UIHelper.GetBitParaName(458880, 48, 0);
+			label37.Text = UIHelper.GetBitParaName(458880, 48, 6);
+			lblAlarmOpticalException.Text = UIHelper.GetBitParaName(458880, 48, 14);
+			label28.Text = UIHelper.GetBitParaName(458880, 48, 8);
+			label40.Text = UIHelper.GetBitParaName(458880, 48, 7);
+			label145.Text = UIHelper.GetBitParaName(458881, 48, 1);
+			label30.Text = UIHelper.GetBitParaName(458880, 48, 15);
+			lblDewAlarm.Text = UIHelper.GetBitParaName(458880, 48, 23);
+			label7.Text = UIHelper.GetParaName(11, 48);
+			label9.Text = UIHelper.GetParaName(4, 48);
+			label6.Text = UIHelper.GetParaName(12, 48);
+			label6.Text = UIHelper.GetParaName(12, 48);
+			lblTitleLaserPower.Text = UIHelper.GetParaName(262166, 48);
+			label5.Text = UIHelper.GetParaName(1, 48);
+			label14.Text = UIHelper.GetParaName(393243, 48);
+			label4.Text = UIHelper.GetParaName(393223, 48);
+			label8.Text = UIHelper.GetParaName(393237, 48);
+			label3.Text = UIHelper.GetParaName(393229, 48);
+			label10.Text = UIHelper.GetParaName(50, 48);
+			label2.Text = UIHelper.GetParaName(393230, 48);
+			label11.Text = UIHelper.GetParaName(51, 48);
+			label21.Text = UIHelper.GetBitParaName(458758, 48, 23);
+			label24.Text = UIHelper.GetBitParaName(458758, 48, 0);
+			label25.Text = UIHelper.GetBitParaName(458758, 48, 1);
+			lblDewLimit.Text = UIHelper.GetParaName(393331, 48);
+			lblAuto.Text = UIHelper.GetBitParaName(458758, 48, 25);
+			lblTempProtect.Text = UIHelper.GetBitParaName(458758, 48, 24);
+			btnStart.Text = clsMainControl.GetTitleName(TITLE_NAME.txtIllustration65);
+			btnStop.Text = clsMainControl.GetTitleName(TITLE_NAME.txtIllustration66);
+			label23.Text = clsMainControl.GetTitleName(TITLE_NAME.To_Stop);
+			label22.Text = clsMainControl.GetTitleName(TITLE_NAME.Power_Status);
+			label18.Text = clsMainControl.GetTitleName(TITLE_NAME.Fiber_Status);
+			label46.Text = clsMainControl.GetTitleName(TITLE_NAME.To_Stop);
+			lblDCDC.Text = clsMainControl.GetTitleName(TITLE_NAME.Power_Status);
+			label26.Text = clsMainControl.GetTitleName(TITLE_NAME.Fiber_Status);
+			btnReadPower.Text = clsMainControl.GetTitleName(TITLE_NAME.Read);
+			btnSetPower.Text = clsMainControl.GetTitleName(TITLE_NAME.Set);
+			label39.Text = clsMainControl.GetTitleName(TITLE_NAME.Reference_Point);
+			label42.Text = clsMainControl.GetTitleName(TITLE_NAME.Temp_1);
+			label44.Text = clsMainControl.GetTitleName(TITLE_NAME.Temp_2);
+			label48.Text = clsMainControl.GetTitleName(TITLE_NAME.MaxHums);
+			label51.Text = clsMainControl.GetTitleName(TITLE_NAME.Note);
+			label58.Text = clsMainControl.GetTitleName(TITLE_NAME.Time_Delay_1);
+			label38.Text = clsMainControl.GetTitleName(TITLE_NAME.TempDifference1);
+			label15.Text = clsMainControl.GetTitleName(TITLE_NAME.idle_3);
+			label67.Text = clsMainControl.GetTitleName(TITLE_NAME.LDTemp);
+			btnReadTempPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Read);
+			btnSetTempPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Set);
+			label57.Text = clsMainControl.GetTitleName(TITLE_NAME.Reference_Point_B);
+			label68.Text = clsMainControl.GetTitleName(TITLE_NAME.Temp_1_B);
+			label56.Text = clsMainControl.GetTitleName(TITLE_NAME.To_Stop);
+			label47.Text = clsMainControl.GetTitleName(TITLE_NAME.Reference_Point_C);
+			label49.Text = clsMainControl.GetTitleName(TITLE_NAME.Temp_1_C);
+			label43.Text = clsMainControl.GetTitleName(TITLE_NAME.Temperature_1);
+			label52.Text = clsMainControl.GetTitleName(TITLE_NAME.Temperature_2);
+			label102.Text = clsMainControl.GetTitleName(TITLE_NAME.Reference_Point_B);
+			label101.Text = clsMainControl.GetTitleName(TITLE_NAME.Temp_1_B);
+			label100.Text = clsMainControl.GetTitleName(TITLE_NAME.To_Stop);
+			label123.Text = clsMainControl.GetTitleName(TITLE_NAME.Temperature_1_B);
+			label99.Text = clsMainControl.GetTitleName(TITLE_NAME.Temperature_2_B);
+			label103.Text = clsMainControl.GetTitleName(TITLE_NAME.Power_Status);
+			label54.Text = clsMainControl.GetTitleName(TITLE_NAME.Power_Status);
+			label13.Text = UIHelper.GetParaName(24, 48);
+			label19.Text = UIHelper.GetParaName(25, 48);
+			label27.Text = clsMainControl.GetTitleName(TITLE_NAME.Light_Status);
+			btnReadLight.Text = clsMainControl.GetTitleName(TITLE_NAME.Read);
+			btnSetLight.Text = clsMainControl.GetTitleName(TITLE_NAME.Set);
+			label180.Text = clsMainControl.GetTitleName(TITLE_NAME.Light_on_status);
+			btnReadCorrectionPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Read);
+			btnSetCorrectionPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Set);
+			lblTitlePowerDisplayVoltageCorrection.Text = clsMainControl.GetTitleName(TITLE_NAME.Power_Display_Voltage_Correction);
+			lblTitlePowerDisplayPowerCorrection.Text = clsMainControl.GetTitleName(TITLE_NAME.Power_Correction_Ref);
+			btnReadTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Read_Para);
+			groupBoxSN.Text = clsMainControl.GetTitleName(TITLE_NAME.SerialNumber_Setting);
+			label1.Text = clsMainControl.GetTitleName(TITLE_NAME.SerialNumber);
+			btnReadSN.Text = clsMainControl.GetTitleName(TITLE_NAME.Read_Para);
+			btnSetSN.Text = clsMainControl.GetTitleName(TITLE_NAME.Set_Para);
+			btnReadIP.Text = clsMainControl.GetTitleName(TITLE_NAME.Read_Para);
+			btnSetIP.Text = clsMainControl.GetTitleName(TITLE_NAME.Set_Para);
+			btnReadMask.Text = clsMainControl.GetTitleName(TITLE_NAME.Read_Para);
+			btnSetMask.Text = clsMainControl.GetTitleName(TITLE_NAME.Set_Para);
+			gbSavePara.Text = clsMainControl.GetTitleName(TITLE_NAME.Save_Para);
+			btnLoadFromFile.Text = clsMainControl.GetTitleName(TITLE_NAME.Load);
+			btnSaveToFile.Text = clsMainControl.GetTitleName(TITLE_NAME.Save);
+			btnSetAllPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Save_All_Para);
+			lblTitlePowerMeterValue.Text = clsMainControl.GetTitleName(TITLE_NAME.Laser_Power);
+			btnReadParam.Text = clsMainControl.GetTitleName(TITLE_NAME.Read_Para);
+			btnSetParam.Text = clsMainControl.GetTitleName(TITLE_NAME.Set_Para);
+			gbWifiPara.Text = clsMainControl.GetTitleName(TITLE_NAME.laser_warn_message5);
+			gbChangePass.Text = clsMainControl.GetTitleName(TITLE_NAME.Change_Password);
+			lblTitlePass.Text = clsMainControl.GetTitleName(TITLE_NAME.New_Password);
+			lblTitlePassAgain.Text = clsMainControl.GetTitleName(TITLE_NAME.ReEnter_New_Password);
+			btnSetPassword.Text = clsMainControl.GetTitleName(TITLE_NAME.Set_Para);
+			gbLaserModel.Text = clsMainControl.GetTitleName(TITLE_NAME.serial_model);
+			lblTitleLaserModel.Text = clsMainControl.GetTitleName(TITLE_NAME.serial_model);
+			btnReadLaserModel.Text = clsMainControl.GetTitleName(TITLE_NAME.Read_Para);
+			btnSetLaserModel.Text = clsMainControl.GetTitleName(TITLE_NAME.Set_Para);
+			gbExfactoryMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Before_delivery);
+			btnSetUserMode.Text = clsMainControl.GetTitleName(TITLE_NAME.exit);
+			lblTitleDate.Text = clsMainControl.GetTitleName(TITLE_NAME.Current_Time);
+			gbLaserUseTimeUnchange.Text = clsMainControl.GetTitleName(TITLE_NAME.Time);
+			lblTitlePowerOnTime1.Text = clsMainControl.GetTitleName(TITLE_NAME.When_Power_on_time);
+			lblTitleLaserOnTime1.Text = clsMainControl.GetTitleName(TITLE_NAME.Light_On_Time);
+			gbSetLaserTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Set_Time);
+			lblTitleLaserDate.Text = clsMainControl.GetTitleName(TITLE_NAME.Current_Time);
+			btnReadComputerTime.Text = clsMainControl.GetTitleName(TITLE_NAME.computer_time);
+			btnSetLaserTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Set_Time);
+			gbLaserUseTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Use_Time);
+			lblTitlePowerOnTime2.Text = clsMainControl.GetTitleName(TITLE_NAME.When_Power_on_time);
+			lblTitleLaserOnTime2.Text = clsMainControl.GetTitleName(TITLE_NAME.Light_On_Time);
+			btnResetLaserUseTime.Text = clsMainControl.GetTitleName(TITLE_NAME.Reset);
+			btnClearFiberBrokeAlarm.Text = clsMainControl.GetTitleName(TITLE_NAME.eliminate);
+			cmbPowerType.Items[0] = clsMainControl.GetTitleName(TITLE_NAME.ValueType1);
+			cmbPowerType.Items[1] = clsMainControl.GetTitleName(TITLE_NAME.ValueType2);
+			cmbPowerType.Items[2] = clsMainControl.GetTitleName(TITLE_NAME.ValueType3);
+		}
+		private void cmbPowerType_DropDown(object sender, EventArgs e)
+		{
+		}
+		private void btnStart_Click(object sender, EventArgs e)
+		{
+			// The dialog result is not read, so calibration proceeds whichever way the dialog is
+			// closed.
+			FormPowerCalAlarm formPowerCalAlarm = new FormPowerCalAlarm("校准自动校准不支持MOPA结构，校准过程中会使用10%-100%功率持续出光30-90秒，是否开始校准？");
+			formPowerCalAlarm.ShowDialog();
+			// The worker is created once and never exits. Later clicks only reset the state below.
+			// IsBackground keeps it from holding the process open on exit.
+			if (powerCalThread == null)
+			{
+				powerCalThread = new Thread(new ThreadStart(PowerCalWorkThread));
+				powerCalThread.IsBackground = true;
+				powerCalThread.Start();
+			}
+			if (clsMainControl.bEnablePowerCal)
+			{
+				// Only reset when power calibration is enabled; otherwise the worker stays idle
+				// and the previous state remains.
+				iCalPowerIndex = 0;
+				dPowerCorrectionCurrentPAValue = 0.0;
+				iStepPowerCal = 0;
+				iPowerSteadyCount = 0;
+				bPowerCalComplete = false;
+				bPowerCalSuccess = false;
+				sPowerCalAlarmMsg = "";
+				// Set last: the worker starts stepping as soon as it sees this flag, so the
+				// counters above are reset before it runs.
+				bAutoRun = true;
+			}
+		}
+		private void btnStop_Click(object sender, EventArgs e)
+		{
+			// Cleared first so the worker stops advancing before the shared state is reset.
+			// Complete with success false makes tmrShowMsg_Tick report the manual-stop message.
+			bAutoRun = false;
+			bPowerCalComplete = true;
+			bPowerCalSuccess = false;
+			sPowerCalAlarmMsg = "已手动结束校准";
+			// CHECK_ID is the same message every end path sends (success, write failure, manual
+			// stop).
+			clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;
+			clsMainControl.ShortMsgType = SHORT_MSG_TYPE.CHECK_ID;
+			UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.CHECK_ID));
+			UIHelper.CheckShortMsgResult(0);
+			iStepPowerCal = 0;
+			iCalPowerIndex = 0;
+			dPowerCorrectionCurrentPAValue = 0.0;
+		}
+		/// <summary>
+		/// State machine polled every 5 ms while bAutoRun is false. Steps: 0 ready check, 1
+		/// zero-current output parameters, 2 light on, 3 measure and adjust, 4 steadiness check, 5
+		/// next power point. Every abort path resets the index, correction and step to 0 and sets
+		/// bPowerCalComplete for the UI timer.
+		/// </summary>
+		public void PowerCalWorkThread()
+		{
+			while (true)
+			{
+				if (bAutoRun)
+				{
+					switch (iStepPowerCal)
+					{
+					case 0:
+						if (!UIHelper.GetBitState(458881, 48, 19, false, true))
+						{
+							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>校准失败，激光器未准备就绪");
+							bAutoRun = false;
+							iCalPowerIndex = 0;
+							dPowerCorrectionCurrentPAValue = 0.0;
+							iStepPowerCal = 0;
+							bPowerCalComplete = true;
+							bPowerCalSuccess = false;
+							sPowerCalAlarmMsg = "激光器未准备就绪";
+							// This break leaves the switch, not the loop, so the step stays 0 and
+							// the worker idles until the next start.
+							break;
+						}
+						LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>激光器已经Ready并且为On模式，执行下一步");
+						iStepPowerCal++;
+						break;
+					case 1:
+						clsMainControl.SendShortMsgPara.fCurrent = 0f;
+						clsMainControl.SendShortMsgPara.iRate = 1000;
+						clsMainControl.SendShortMsgPara.fDutyCycle = 100f;
+						clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;
+						clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SET_PARA;
+						UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.SET_PARA));
+						LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>设置出光参数，出光功率=0%，出光频率=1000Hz，出光脉宽=1ms，执行下一步");
+						// Gives the SET_PARA message time to go out before light-on is sent.
+						Thread.Sleep(100);
+						iStepPowerCal++;
+						break;
+					case 2:
+						clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;
+						clsMainControl.ShortMsgType = SHORT_MSG_TYPE.LIGHT_ON;
+						UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.LIGHT_ON));
+						LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>打开激光，执行下一步");
+						// One second after light-on before the first reading.
+						Thread.Sleep(1000);
+						iStepPowerCal++;
+						break;
+					case 3:
+						// At index 0 there is nothing to measure. Parameter 256 is written with
+						// 0.0 and the machine jumps to step 5, which moves on to the 10% point.
+						if (iCalPowerIndex == 0)
+						{
+							clsMainControl.bSetParaCondition = true;
+							clsMainControl.ManualSetParaList.Clear();
+							UIHelper.SetValuePara(0.0, 48, 256);
+							// If this flag is false after SetValuePara, nothing is written and the
+							// step continues as if the write succeeded.
+							if (clsMainControl.bSetParaCondition)
+							{
+								clsMainControl.InitSetParaDetailList();
+								// Preset to true, so only a result that clears it counts as
+								// failure. Twelve polls of 100 ms allow about 1.2 s. Running out
+								// of polls without a result leaves it true and calibration
+								// continues.
+								clsMainControl.bSetParaResultSuccess = true;
+								clsMainControl.setParaResultList.Clear();
+								clsMainControl.InitSetParaResultList();
+								clsMainControl.InitSetParaList();
+								clsMainControl.SetPara();
+								int i = 0;
+								while (i < 12)
+								{
+									if (clsMainControl.CheckSetParaResult())
+									{
+										if (clsMainControl.bSetParaResultSuccess)
+										{
+											LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值成功");
+											break;
+										}
+									}
+									Thread.Sleep(100);
+									i++;
+								}
+								if (!clsMainControl.bSetParaResultSuccess)
+								{
+									LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值失败");
+									bAutoRun = false;
+									iCalPowerIndex = 0;
+									dPowerCorrectionCurrentPAValue = 0.0;
+									iStepPowerCal = 0;
+									bPowerCalComplete = true;
+									bPowerCalSuccess = false;
+									sPowerCalAlarmMsg = "写入功率修正值失败";
+									clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;
+									clsMainControl.ShortMsgType = SHORT_MSG_TYPE.CHECK_ID;
+									UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.CHECK_ID));
+									// Exits the switch with the step already 0, so the increment
+									// at the end of step 3 is skipped.
+									break;
+								}
+							}
+							iStepPowerCal = 5;
+							break;
+						}
+						float currentPercent = 0f;
+						float realPower = 0f;
+						// currentParaArray and setPowerParaArray are indexed up to 10, so each
+						// needs at least 11 entries.
+						string currentPercentText = UIHelper.GetParaValue(currentParaArray[iCalPowerIndex], 48);
+						string realPowerText = UIHelper.GetParaValue(393239, 48);
+						// A failed parse leaves 0. A realPower of 0 gives a large negative
+						// deviation and raises the correction.
+						float.TryParse(currentPercentText, out currentPercent);
+						float.TryParse(realPowerText, out realPower);
+						// Target is iCalPowerIndex tenths of iMaxPower. With iMaxPower 1000 at
+						// index 3: target 300, and a reading of 290 gives deviation -10.
+						float powerDeviation = realPower - clsMainControl.iMaxPower * iCalPowerIndex / 10f;
+						LogHelper.WriteDataLog(string.Concat(new string[]
+						{
+							"功率线性校准步骤",
+							iStepPowerCal.ToString(),
+							">>当前功率点电流百分数=",
+							currentPercentText,
+							"设定功率=",
+							(clsMainControl.iMaxPower * iCalPowerIndex / 10f).ToString("f0"),
+							"实时功率=",
+							realPowerText,
+							"功率偏差=",
+							powerDeviation.ToString("f0")
+						}));
+						// The band is asymmetric: below -0.5% of iMaxPower raises the correction,
+						// above +1.5% lowers it. With iMaxPower 1000, anything from -5 to +15
+						// counts as steady.
+						if (powerDeviation < (float)(-1 * clsMainControl.iMaxPower) * 0.005f)
+						{
+							// Any adjustment restarts the steadiness count, so a point only passes
+							// after enough consecutive in-band readings.
+							iPowerSteadyCount = 0;
+							float raisedCorrection = (float)(dPowerCorrectionCurrentPAValue + 1.0);
+							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>设定当前修正系数=" + raisedCorrection.ToString());
+							clsMainControl.bSetParaCondition = true;
+							clsMainControl.ManualSetParaList.Clear();
+							UIHelper.SetValuePara((double)raisedCorrection, 48, currentParaArray[iCalPowerIndex]);
+							// The working value is updated before the write result is known. On
+							// failure it is reset to 0 anyway.
+							dPowerCorrectionCurrentPAValue = (double)raisedCorrection;
+							if (clsMainControl.bSetParaCondition)
+							{
+								clsMainControl.InitSetParaDetailList();
+								clsMainControl.bSetParaResultSuccess = true;
+								clsMainControl.setParaResultList.Clear();
+								clsMainControl.InitSetParaResultList();
+								clsMainControl.InitSetParaList();
+								clsMainControl.SetPara();
+								int j = 0;
+								while (j < 12)
+								{
+									if (clsMainControl.CheckSetParaResult() && clsMainControl.bSetParaResultSuccess)
+									{
+										LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值成功");
+										break;
+									}
+									Thread.Sleep(100);
+									j++;
+								}
+								if (!clsMainControl.bSetParaResultSuccess)
+								{
+									LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值失败");
+									bAutoRun = false;
+									iCalPowerIndex = 0;
+									dPowerCorrectionCurrentPAValue = 0.0;
+									iStepPowerCal = 0;
+									bPowerCalComplete = true;
+									bPowerCalSuccess = false;
+									sPowerCalAlarmMsg = "写入功率修正值失败";
+									clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;
+									clsMainControl.ShortMsgType = SHORT_MSG_TYPE.CHECK_ID;
+									UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.CHECK_ID));
+									break;
+								}
+							}
+						}
+						else if (powerDeviation > (float)clsMainControl.iMaxPower * 0.015f)
+						{
+							iPowerSteadyCount = 0;
+							float loweredCorrection = (float)(dPowerCorrectionCurrentPAValue - 1.0);
+							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>设定当前修正系数=" + loweredCorrection.ToString());
+							clsMainControl.bSetParaCondition = true;
+							clsMainControl.ManualSetParaList.Clear();
+							UIHelper.SetValuePara((double)loweredCorrection, 48, currentParaArray[iCalPowerIndex]);
+							dPowerCorrectionCurrentPAValue = (double)loweredCorrection;
+							if (clsMainControl.bSetParaCondition)
+							{
+								clsMainControl.InitSetParaDetailList();
+								clsMainControl.bSetParaResultSuccess = true;
+								clsMainControl.setParaResultList.Clear();
+								clsMainControl.InitSetParaResultList();
+								clsMainControl.InitSetParaList();
+								clsMainControl.SetPara();
+								int k = 0;
+								while (k < 12)
+								{
+									if (clsMainControl.CheckSetParaResult() && clsMainControl.bSetParaResultSuccess)
+									{
+										LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值成功");
+										break;
+									}
+									Thread.Sleep(100);
+									k++;
+								}
+								if (!clsMainControl.bSetParaResultSuccess)
+								{
+									LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值失败");
+									bAutoRun = false;
+									iCalPowerIndex = 0;
+									dPowerCorrectionCurrentPAValue = 0.0;
+									iStepPowerCal = 0;
+									bPowerCalComplete = true;
+									bPowerCalSuccess = false;
+									sPowerCalAlarmMsg = "写入功率修正值失败";
+									clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;
+									clsMainControl.ShortMsgType = SHORT_MSG_TYPE.CHECK_ID;
+									UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.CHECK_ID));
+									break;
+								}
+							}
+						}
+						else
+						{
+							// The logged text quotes 0.3%, but the limits applied are the two
+							// above.
+							iPowerSteadyCount++;
+							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>当前功率偏差不大于激光器功率的0.3%，不执行修正，当前检测值稳定计数器：" + iPowerSteadyCount.ToString());
+						}
+						iStepPowerCal++;
+						break;
+					case 4:
+						// Needs 11 in-band readings. Each retry sleeps 300 ms, so a point takes at
+						// least about 3.3 s once steady.
+						if (iPowerSteadyCount > 10)
+						{
+							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>当前功率点修正完成，执行下一步");
+							iStepPowerCal++;
+						}
+						else
+						{
+							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>等待100ms后，继续执行下一次修正");
+							Thread.Sleep(300);
+							// Back to step 3 to take another reading at the same power point.
+							iStepPowerCal = 3;
+						}
+						break;
+					case 5:
+						// Index 10 is the 100% point. Reaching it here means every point from 10%
+						// to 100% has passed step 4.
+						if (iCalPowerIndex >= 10)
+						{
+							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>功率线性修正执行完成，关闭激光");
+							bAutoRun = false;
+							iCalPowerIndex = 0;
+							dPowerCorrectionCurrentPAValue = 0.0;
+							iStepPowerCal = 0;
+							bPowerCalComplete = true;
+							bPowerCalSuccess = true;
+							sPowerCalAlarmMsg = "";
+							clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;
+							clsMainControl.ShortMsgType = SHORT_MSG_TYPE.CHECK_ID;
+							UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.CHECK_ID));
+							break;
+						}
+						// iPowerSteadyCount is not reset here, so it carries over into the next
+						// point.
+						iCalPowerIndex++;
+						// Each point starts from its value in setPowerParaArray, and the ±1.0
+						// steps are applied to that value.
+						dPowerCorrectionCurrentPAValue = (double)setPowerParaArray[iCalPowerIndex];
+						// Output current percent follows the index: index 4 gives 40%.
+						clsMainControl.SendShortMsgPara.fCurrent = (float)(iCalPowerIndex * 10);
+						clsMainControl.SendShortMsgPara.iRate = 1000;
+						clsMainControl.SendShortMsgPara.fDutyCycle = 100f;
+						clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;
+						clsMainControl.ShortMsgType = SHORT_MSG_TYPE.SET_PARA;
+						UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.SET_PARA));
+						LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>设置出光参数，出光功率=" + (iCalPowerIndex * 10).ToString() + "%，出光频率=1000Hz，出光脉宽=1ms，执行第3步(调整出光电流百分比)");
+						Thread.Sleep(100);
+						// Skips steps 0 to 2: the laser stays on between points.
+						iStepPowerCal = 3;
+						break;
+					}
+				}
+				Thread.Sleep(5);
+			}
+		}
+		/// <summary>
+		/// Runs on the UI thread and shows the result the worker leaves in the shared flags.
+		/// </summary>
+		private void tmrShowMsg_Tick(object sender, EventArgs e)
+		{
+			if (bPowerCalComplete)
+			{
+				// Cleared before MessageBox.Show. Timer ticks still arrive while the modal box is
+				// open, and clearing first stops one result from opening several boxes.
+				bPowerCalComplete = false;
+				if (bPowerCalSuccess)
+				{
+					MessageBox.Show("校准已完成");
+					return;
+				}
+				MessageBox.Show("校准失败，错误信息：" + sPowerCalAlarmMsg);
+			}
+		}
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}
