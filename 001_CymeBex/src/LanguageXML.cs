@@ -493,4 +493,25 @@ namespace CymeBex
         /// </summary>
         public List<byte[]> paraList;
     }
+
+    /// <summary>
+    /// 自动读取参数分组
+    /// </summary>
+    public enum AUTO_READ_TYPE
+    {
+        READ_TYPE_CONST,
+        READ_TYPE_CONST_WITH_COMMID,
+        READ_TYPE_SLOW_ACDC,
+        READ_TYPE_DCDC,
+    }
+
+    /// <summary>
+    /// 读取参数结果
+    /// </summary>
+    public struct READ_PARA_RESULT
+    {
+        public int controlID;
+        public string result;
+        public string value;
+    }
 }

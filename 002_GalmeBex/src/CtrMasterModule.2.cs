@@ -28,7 +28,7 @@ namespace GalmeBex
             // the red adjust value is parsed.
             if (cbxGuideLaserType.SelectedIndex == -1)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0272));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_SelectGuideLaserType));
             }
             else
             {
@@ -38,21 +38,21 @@ namespace GalmeBex
                 // that does not parse stops the whole set before anything is queued.
                 if (!double.TryParse(txtRedAdjust.Text, out dRedAdjust))
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0273));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_GuideLaserError));
                 }
                 else if (nGuideType == 0 && (dRedAdjust > clsMainControl.dGuideLaserMaxValue1 || dRedAdjust < clsMainControl.dGuideLaserMinValue1))
                 {
                     // The error text is built from the allowed minimum and maximum for the
                     // selected type.
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0274) + clsMainControl.dGuideLaserMinValue1.ToString() + clsMainControl.GetTitleName(TITLE_NAME.L0275) + clsMainControl.dGuideLaserMaxValue1.ToString());
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_GuideLaserSetErrorMinValue) + clsMainControl.dGuideLaserMinValue1.ToString() + clsMainControl.GetTitleName(TITLE_NAME.Msg_MaxValue) + clsMainControl.dGuideLaserMaxValue1.ToString());
                 }
                 else if (nGuideType == 1 && (dRedAdjust > clsMainControl.dGuideLaserMaxValue2 || dRedAdjust < clsMainControl.dGuideLaserMinValue2))
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0274) + clsMainControl.dGuideLaserMinValue2.ToString() + clsMainControl.GetTitleName(TITLE_NAME.L0275) + clsMainControl.dGuideLaserMaxValue2.ToString());
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_GuideLaserSetErrorMinValue) + clsMainControl.dGuideLaserMinValue2.ToString() + clsMainControl.GetTitleName(TITLE_NAME.Msg_MaxValue) + clsMainControl.dGuideLaserMaxValue2.ToString());
                 }
                 else if (nGuideType == 2 && (dRedAdjust > clsMainControl.dGuideLaserMaxValue3 || dRedAdjust < clsMainControl.dGuideLaserMinValue3))
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0274) + clsMainControl.dGuideLaserMinValue3.ToString() + clsMainControl.GetTitleName(TITLE_NAME.L0275) + clsMainControl.dGuideLaserMaxValue3.ToString());
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_GuideLaserSetErrorMinValue) + clsMainControl.dGuideLaserMinValue3.ToString() + clsMainControl.GetTitleName(TITLE_NAME.Msg_MaxValue) + clsMainControl.dGuideLaserMaxValue3.ToString());
                 }
                 else
                 {
@@ -104,7 +104,7 @@ namespace GalmeBex
                         clsMainControl.InitSetParaDetailList();
                         if (clsMainControl.setParaDetailList.Count() == 0)
                         {
-                            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0119));
+                            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
                         }
                         else
                         {
@@ -116,7 +116,7 @@ namespace GalmeBex
                     }
                     else
                     {
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0118));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
                     }
                 }
             }
@@ -225,7 +225,7 @@ namespace GalmeBex
                     if (clsMainControl.bReadParaResultSuccess)
                     {
                         ShowReadOpticalResult();
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0059));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
                     }
                     else
                     {
@@ -285,7 +285,7 @@ namespace GalmeBex
                 clsMainControl.InitSetParaDetailList();
                 if (clsMainControl.setParaDetailList.Count() == 0)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0119));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
                 }
                 else
                 {
@@ -295,7 +295,7 @@ namespace GalmeBex
             }
             else
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0118));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
             }
         }
 
@@ -319,7 +319,7 @@ namespace GalmeBex
                     if (clsMainControl.bReadParaResultSuccess)
                     {
                         ShowReadPowerResult();
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0059));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
                     }
                     else
                     {
@@ -353,7 +353,7 @@ namespace GalmeBex
                 clsMainControl.InitSetParaDetailList();
                 if (clsMainControl.setParaDetailList.Count() == 0)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0119));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
                 }
                 else
                 {
@@ -363,7 +363,7 @@ namespace GalmeBex
             }
             else
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0118));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
             }
         }
         private void ShowReadPowerResult()
@@ -426,7 +426,7 @@ namespace GalmeBex
                     if (clsMainControl.bReadParaResultSuccess)
                     {
                         ShowReadTemprResult();
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0059));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
                     }
                     else
                     {
@@ -514,7 +514,7 @@ namespace GalmeBex
                 clsMainControl.InitSetParaDetailList();
                 if (clsMainControl.setParaDetailList.Count() == 0)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0119));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
                 }
                 else
                 {
@@ -524,7 +524,7 @@ namespace GalmeBex
             }
             else
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0118));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
             }
         }
 
@@ -549,7 +549,7 @@ namespace GalmeBex
                         if (clsMainControl.bReadParaResultSuccess)
                         {
                             ShowReadCorrectionResult();
-                            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.L0059));
+                            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
                         }
                         else
                         {

@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using Obvevia_DLL;
 using CymeBex;
 using ZedGraph;
@@ -13,8 +12,6 @@ using System.Drawing.Drawing2D;
 using System.Net.NetworkInformation;
 using System.IO.Ports;
 using System.Threading;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 
 namespace GalmeBex
@@ -137,7 +134,7 @@ namespace GalmeBex
                 // shown.
                 if(clsMainControl.setParaDetailList.Count()==0)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.NO_NEED_UPDATE));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
                 }
                 else
                 {
@@ -147,7 +144,7 @@ namespace GalmeBex
             }
             else
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.GET_PARA_FAIL));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
             }
         }
         #endregion
@@ -371,35 +368,35 @@ namespace GalmeBex
             // They do not depend on any value read from the device.
             if (myBtnACDCErr.Checked)
             {
-                lblACDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.FAULT);
+                lblACDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Err_High);
             }
             else
             {
-                lblACDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.NORMAL);
+                lblACDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Err_Low);
             }
             if (myBtnACDCOpen.Checked)
             {
-                lblACDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.OPEN);
+                lblACDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Open_High);
             }
             else
             {
-                lblACDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.CLOSE);
+                lblACDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Open_Low);
             }
             if (myBtnCurrentErr.Checked)
             {
-                lblDCDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.FAULT);
+                lblDCDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Err_High);
             }
             else
             {
-                lblDCDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.NORMAL);
+                lblDCDCErr.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Err_Low);
             }
             if (myBtnOPEN.Checked)
             {
-                lblDCDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.OPEN);
+                lblDCDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Open_High);
             }
             else
             {
-                lblDCDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.CLOSE);
+                lblDCDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Open_Low);
             }
 
             lblTemp1.Text = UIHelper.GetParaValue(0x_0006_0090, 48);
@@ -447,7 +444,7 @@ namespace GalmeBex
                 if (clsMainControl.bRecReadLaserModel)
                 {
                     tbLaserModel.Text = clsMainControl.sLaserModel;
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_SUCCESS));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
                     return;
                 }
                 else
@@ -455,7 +452,7 @@ namespace GalmeBex
                     Thread.Sleep(10);
                 }
             }
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_RESPONSE_TIMEOUT));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadFailure));
         }
         #endregion
 
@@ -466,7 +463,7 @@ namespace GalmeBex
             // An empty or whitespace-only model is refused before anything is sent.
             if (tbLaserModel.Text.Trim() == "")
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.LASER_MODEL_NOT_BLANK));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ModelNull));
                 return;
             }
 
@@ -484,7 +481,7 @@ namespace GalmeBex
             {
                 if (clsMainControl.bRecSetModel)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_SUCCESS));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess));
                     return;
                 }
                 else
@@ -492,7 +489,7 @@ namespace GalmeBex
                     Thread.Sleep(10);
                 }
             }
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_RESPONSE_TIMEOUT));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
         }
         #endregion
 
@@ -504,7 +501,7 @@ namespace GalmeBex
             // Years before 2000 cannot be expressed as the one-byte offset used below.
             if (dtpSetLaserTime.Value.Year < 2000)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.PARA_WRONG));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
             }
             else
             {
@@ -529,12 +526,12 @@ namespace GalmeBex
                 {
                     if (!clsMainControl.bSetParaPermission)
                     {
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.CONNECT_ABNORMAL));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_NotConnected));
                         return;
                     }
                     else if (clsMainControl.bRecSetLaserTime)
                     {
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_SUCCESS));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess));
                         return;
                     }
                     else
@@ -543,7 +540,7 @@ namespace GalmeBex
                     }
 
                 }
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_RESPONSE_TIMEOUT));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
             }
         }
 
@@ -551,7 +548,7 @@ namespace GalmeBex
         {
             // Only fills the picker; nothing is sent until the set-time button is pressed.
             dtpSetLaserTime.Value = DateTime.Now;
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_SUCCESS));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
         }
 
         #region 清空激光器使用时长
@@ -567,7 +564,7 @@ namespace GalmeBex
             {
                 if (clsMainControl.bRecClearLaserWorkTime)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.CLEAR_SUCCESS));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ClearSuccess));
                     return;
                 }
                 else
@@ -575,7 +572,7 @@ namespace GalmeBex
                     Thread.Sleep(10);
                 }
             }
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.CLEAR_RESPONSE_TIMEOUT));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ClearFailure));
         }
         #endregion
 
@@ -622,7 +619,7 @@ namespace GalmeBex
                 {
                     if (clsMainControl.bRecSetLaserWorkTime)
                     {
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_SUCCESS));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess));
                         return;
                     }
                     else
@@ -630,11 +627,11 @@ namespace GalmeBex
                         Thread.Sleep(10);
                     }
                 }
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_RESPONSE_TIMEOUT));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
             }
             else
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.PARA_WRONG));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
             }
         }
         #endregion
@@ -652,7 +649,7 @@ namespace GalmeBex
             tbEmissionOnHours.Text = (iEmissionOnSecond / 3600).ToString().PadLeft(2, '0');
             tbEmissionOnMinutes.Text = (iEmissionOnSecond / 60 % 60).ToString().PadLeft(2, '0');
             tbEmissionOnSeconds.Text = (iEmissionOnSecond % 60).ToString().PadLeft(2, '0');
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_SUCCESS));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
         }
 
         #region 用户模式参数设置
@@ -661,7 +658,7 @@ namespace GalmeBex
             // A lock date before 2000 is refused for the same one-byte year offset.
             if (dtpLockDate.Value.Year < 2000)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.PARA_WRONG));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
             }
             else
             {
@@ -683,7 +680,7 @@ namespace GalmeBex
                         // It sends its own command, waits up to another second and shows its own
                         // message, so the user sees two messages.
                         btnResetLaserUseTime_Click(null, null);
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_SUCCESS));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess));
                         return;
                     }
                     else
@@ -691,7 +688,7 @@ namespace GalmeBex
                         Thread.Sleep(10);
                     }
                 }
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SET_RESPONSE_TIMEOUT));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
             }
         }
         #endregion
@@ -723,7 +720,7 @@ namespace GalmeBex
                     if (clsMainControl.bReadParaResultSuccess)
                     {
                         txtSN.Text =UIHelper.GetParaValue(0x0004000F, 48);
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.READ_SUCCESS));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
                         break;
                     }
                     else

@@ -41,7 +41,7 @@ namespace GalmeBex
                 clsMainControl.InitSetParaDetailList();//初始化设置参数明细
                 if (clsMainControl.setParaDetailList.Count() == 0)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.通用_设置参数全部一致_NAME));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
                 }
                 else
                 {
@@ -51,7 +51,7 @@ namespace GalmeBex
             }
             else
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置参数_引导文字_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ParaError));
             }
 
         }
@@ -62,13 +62,13 @@ namespace GalmeBex
         {
             // The result is preset to timeout so a result left from an earlier message is not read
             // as success.
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.超时;
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.SHORT_MSG_TIMEOUT;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.主控查询IP;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             if (UIHelper.CheckShortMsgResult(0))
             {
                 tbIP.Text = clsMainControl.RecShortMsgPara.sIP.ToString();
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置IP_掩码_读取成功_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
             }
             else
             {
@@ -78,13 +78,13 @@ namespace GalmeBex
 
         private void btnReadMask_Click(object sender, EventArgs e)
         {
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.超时;
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.SHORT_MSG_TIMEOUT;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.主控查询子网掩码;
             UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
             if (UIHelper.CheckShortMsgResult(0))
             {
                 tbMask.Text = clsMainControl.RecShortMsgPara.sMask.ToString();
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置IP_掩码_读取成功_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
             }
             else
             {
@@ -102,16 +102,16 @@ namespace GalmeBex
                 }
                 else
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.通用_FC54读卡失败_NAME));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SelectLaser_Msg_FormatError));
                     return;
                 }
             }
             catch
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.通用_FC54读卡失败_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SelectLaser_Msg_FormatError));
                 return;
             }
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.超时;
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.SHORT_MSG_TIMEOUT;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.主控设置IP;
             UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.主控设置IP));
             UIHelper.CheckShortMsgResult(1);
@@ -128,16 +128,16 @@ namespace GalmeBex
                 }
                 else
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.通用_FC54读卡失败_NAME));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SelectLaser_Msg_FormatError));
                     return;
                 }
             }
             catch
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.通用_FC54读卡失败_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.SelectLaser_Msg_FormatError));
                 return;
             }
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.超时;
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.SHORT_MSG_TIMEOUT;
             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.主控设置子网掩码;
             UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.主控设置子网掩码));
             UIHelper.CheckShortMsgResult(1);
@@ -159,12 +159,12 @@ namespace GalmeBex
             {   //最多等1秒
                 if (clsMainControl.bMasterRecClearFiberAlarm)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.主控页面_光纤断裂_清零命令成功_NAME));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ClearSuccess));
                     return;
                 }
                 System.Threading.Thread.Sleep(10);
             }
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.主控页面_光纤断裂_清零命令失败_NAME));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ClearFailure));
         }
         #endregion
 
@@ -288,17 +288,17 @@ namespace GalmeBex
             // mismatch.
             if (tbPassword.Text.Trim() != tbPasswordAgain.Text.Trim())
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置新密码_两次设置不一致_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_PassError));
                 return;
             }
             if (tbPassword.Text.Trim() == "")
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置新密码_请输入密码_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_PassNull));
                 return;
             }
             if (tbPassword.Text.Trim().Length > 16)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置新密码_超过16位_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_PassLengthError));
                 return;
             }
             // The 16-character limit matches this 8-byte buffer at two characters per byte. All 8
@@ -306,7 +306,7 @@ namespace GalmeBex
             byte[] newPassword = new byte[8];
             if (!CommHelper.StrToHexByte2(tbPassword.Text.Trim(), ref newPassword))
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置新密码_转换失败_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_PassFormatError));
                 return;
             }
             #endregion
@@ -321,7 +321,7 @@ namespace GalmeBex
             {   //最多等1秒
                 if (clsMainControl.bRecSetPassword)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置新密码_密码设置成功_NAME));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetSuccess));
                     // The fields are cleared only on acknowledgement. After a timeout the entry
                     // stays for a retry.
                     tbPassword.Clear();
@@ -330,7 +330,7 @@ namespace GalmeBex
                 }
                 System.Threading.Thread.Sleep(10);
             }
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置新密码_时间超时_NAME));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_SetFailure));
 
         }
         #endregion
@@ -449,11 +449,11 @@ namespace GalmeBex
                                 }
 
                                 writer.Close();
-                                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.主控读取所有_保存成功_NAME));
+                                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.About_Title_SaveSuccess));
                             }
                             catch
                             {
-                                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.主控读取所有_保存失败_NAME));
+                                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.About_Title_SaveFail));
                             }
                         }
                     }
@@ -508,7 +508,7 @@ namespace GalmeBex
             // An empty detail list means no parameter differs, so no dialog is opened.
             if (clsMainControl.setParaDetailList.Count() == 0)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.通用_设置参数全部一致_NAME));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_NoChange));
             }
             else
             {

@@ -480,7 +480,7 @@ namespace GalmeBex
                 // The state list, the command and the receive buffer are all reset before Send.
                 // Resetting them after Send could wipe a reply that arrives quickly.
                 clsMainControl.GetCmd(false);
-                this.InitReadParaDataBuffer();
+                InitReadParaDataBuffer();
                 Obvevia_DLL.UDPHelper.Send(Encoding.ASCII.GetBytes(clsMainControl.SendStr));
             }
             // The reply is checked 12 times, 100 ms apart, so the wait is about 1.2 s. If no
@@ -495,7 +495,7 @@ namespace GalmeBex
                     if (clsMainControl.bReadParaResultSuccess == true)
                     {
                         this.ShowReadBasicResult();
-                        MessageBox.Show(clsMainControl.GetTitleName(CymeBex.TITLE_NAME.ReadParaSuccess));
+                        MessageBox.Show(clsMainControl.GetTitleName(CymeBex.TITLE_NAME.MasterModule_Msg_ReadSuccess));
                         return;
                     }
                     // Some items failed. The modal result dialog comes first, and only the items

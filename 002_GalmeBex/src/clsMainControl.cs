@@ -52,6 +52,8 @@ namespace GalmeBex
         public static bool isDisplyDCDC = false;                          //显示DCDC参数
 
         public static bool bSetParaPermission = true;                      //是否能设置参数
+        public static String sLaserIP = "";                                  //激光器IP地址
+        public static Int32 iLaserPort = 0;                                  //激光器端口
         /// <summary>
         /// Narrowed to UInt16 in every frame; 65535 is the largest value that passes unchanged.
         /// </summary>
@@ -461,6 +463,10 @@ namespace GalmeBex
             //读取密码
             password = configFile.AppSettings.Settings["Password"].Value;
 
+            //读取激光器IP地址和端口
+            sLaserIP = configFile.AppSettings.Settings["LaserIP"].Value;
+            iLaserPort = Convert.ToInt32(configFile.AppSettings.Settings["LaserPort"].Value);
+
             //读取语言
             String lan = configFile.AppSettings.Settings["Language"].Value;
             // This try covers only the switch; the key lookup happens on the line above it.
@@ -533,2148 +539,2148 @@ namespace GalmeBex
             // every entry again.
             Struct_Language struct_language = new Struct_Language();
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_ABOUT;
+            struct_language.titleName = TITLE_NAME.About_Title_About;
             struct_language.titleCH = "关于";
             struct_language.titleEN = "About";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_SOFTWARE_TIME;
+            struct_language.titleName = TITLE_NAME.About_Title_UpdateDate;
             struct_language.titleCH = "软件更新时间:";
             struct_language.titleEN = "Update date:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_LASER_TIME;
+            struct_language.titleName = TITLE_NAME.About_Title_LaserDate;
             struct_language.titleCH = "激光器时间:";
             struct_language.titleEN = "Laser date:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_LASER_MODEL;
+            struct_language.titleName = TITLE_NAME.About_Title_Model;
             struct_language.titleCH = "型号:";
             struct_language.titleEN = "Model:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_LASER_SN;
+            struct_language.titleName = TITLE_NAME.About_Title_LaserSN;
             struct_language.titleCH = "激光器序列号:";
             struct_language.titleEN = "Laser SN:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_LINE_SN;
+            struct_language.titleName = TITLE_NAME.About_Title_SN;
             struct_language.titleCH = "序列号:";
             struct_language.titleEN = "SN:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_MASTER_SN;
+            struct_language.titleName = TITLE_NAME.About_Title_MainSN;
             struct_language.titleCH = "主控序列号:";
             struct_language.titleEN = "Main control SN:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_MASTER_KEY;
+            struct_language.titleName = TITLE_NAME.About_Title_Key;
             struct_language.titleCH = "密钥版本号:";
             struct_language.titleEN = "Key:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_SYSTEM_INFO;
+            struct_language.titleName = TITLE_NAME.About_Title_SystemInfo;
             struct_language.titleCH = "系统信息:";
             struct_language.titleEN = "System info:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.PARAM_LOAD_TEXT;
+            struct_language.titleName = TITLE_NAME.About_Title_LoadFromFile;
             struct_language.titleCH = "加载配置文件";
             struct_language.titleEN = "Load from file";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.PARAM_SAVE_TEXT;
+            struct_language.titleName = TITLE_NAME.About_Title_SaveToFile;
             struct_language.titleCH = "保存配置文件";
             struct_language.titleEN = "Save to file";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.PARAM_CLOSE;
+            struct_language.titleName = TITLE_NAME.About_Title_Close;
             struct_language.titleCH = "关闭";
             struct_language.titleEN = "Close";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_SAVE_SUCCESS;
+            struct_language.titleName = TITLE_NAME.About_Title_SaveSuccess;
             struct_language.titleCH = "保存成功";
             struct_language.titleEN = "Save Success";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_SAVE_FAIL;
+            struct_language.titleName = TITLE_NAME.About_Title_SaveFail;
             struct_language.titleCH = "保存失败";
             struct_language.titleEN = "Save Fail";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_SAVE_CONTINUE;
+            struct_language.titleName = TITLE_NAME.About_Title_ReadFailTips;
             struct_language.titleCH = "读取失败，是否继续保存？";
             struct_language.titleEN = "Reading failed, continue saving ? ";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.PARAM_CONFIRM_ALL;
+            struct_language.titleName = TITLE_NAME.About_Title_SetAllPara;
             struct_language.titleCH = "写入激光器所有参数";
             struct_language.titleEN = "Set All Para";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FORGET_PASS;
+            struct_language.titleName = TITLE_NAME.Reset_Title_ResetPassword;
             struct_language.titleCH = "重置密码";
             struct_language.titleEN = "Reset password";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FORGET_LABLE_SUPER_PASS;
+            struct_language.titleName = TITLE_NAME.Reset_Title_SuperPassword;
             struct_language.titleCH = "超级密码:";
             struct_language.titleEN = "Super password:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FORGET_OK;
+            struct_language.titleName = TITLE_NAME.Reset_Title_OK;
             struct_language.titleCH = "确定";
             struct_language.titleEN = "OK";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FORGET_CANCEL;
+            struct_language.titleName = TITLE_NAME.Reset_Title_Cancel;
             struct_language.titleCH = "取消";
             struct_language.titleEN = "Cancel";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_LENGTH_ERROR;
+            struct_language.titleName = TITLE_NAME.Reset_Msg_LengthError;
             struct_language.titleCH = "密码长度不正确";
             struct_language.titleEN = "Incorrect password length";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_FORMAT_ERROR;
+            struct_language.titleName = TITLE_NAME.Reset_Msg_FormatError;
             struct_language.titleCH = "密码格式不正确";
             struct_language.titleEN = "Incorrect password format";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_VERIFY_SUCCESS;
+            struct_language.titleName = TITLE_NAME.Reset_Msg_Success;
             struct_language.titleCH = "验证成功";
             struct_language.titleEN = "success";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_VERIFY_FAIL;
+            struct_language.titleName = TITLE_NAME.Reset_Msg_Failed;
             struct_language.titleCH = "验证失败";
             struct_language.titleEN = "failed";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_LASRT_NAME;
+            struct_language.titleName = TITLE_NAME.SelectLaser_Title_SelectLaser;
             struct_language.titleCH = "选择激光器";
             struct_language.titleEN = "Select laser";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_LASER_IP_TEXT;
+            struct_language.titleName = TITLE_NAME.SelectLaser_Title_IP;
             struct_language.titleCH = "激光器IP地址:";
             struct_language.titleEN = "Laser IP:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_OK;
+            struct_language.titleName = TITLE_NAME.SelectLaser_Title_OK;
             struct_language.titleCH = "确定";
             struct_language.titleEN = "OK";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SELECT_CANCEL;
+            struct_language.titleName = TITLE_NAME.SelectLaser_Title_Cancel;
             struct_language.titleCH = "取消";
             struct_language.titleEN = "Cancel";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SELECT_IP_TEXT;
+            struct_language.titleName = TITLE_NAME.SelectLaser_Msg_FormatError;
             struct_language.titleCH = "请输入正确的IP地址";
             struct_language.titleEN = "Incorrect IP address";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_EMISSION_TEXT;
+            struct_language.titleName = TITLE_NAME.Alarm_Title_Alarm;
             struct_language.titleCH = "激光危险，是否确认出光？";
             struct_language.titleEN = "Danger,Confirm Emission?";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_EMISSION_OK;
+            struct_language.titleName = TITLE_NAME.Alarm_Title_Yes;
             struct_language.titleCH = "确认";
             struct_language.titleEN = "Yes";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_EMISSION_CANCEL;
+            struct_language.titleName = TITLE_NAME.Alarm_Title_No;
             struct_language.titleCH = "取消";
             struct_language.titleEN = "Cancel";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD;
+            struct_language.titleName = TITLE_NAME.ChangePass_Title_ChangePass;
             struct_language.titleCH = "修改密码";
             struct_language.titleEN = "Change password";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_OLD;
+            struct_language.titleName = TITLE_NAME.ChangePass_Title_OldPass;
             struct_language.titleCH = "原密码";
             struct_language.titleEN = "Old password";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_NEW;
+            struct_language.titleName = TITLE_NAME.ChangePass_Title_NewPass;
             struct_language.titleCH = "新密码";
             struct_language.titleEN = "New password";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_CONFIRM;
+            struct_language.titleName = TITLE_NAME.ChangePass_Title_NewPassAgain;
             struct_language.titleCH = "重新输入新密码";
             struct_language.titleEN = "New password again";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_OK;
+            struct_language.titleName = TITLE_NAME.ChangePass_Title_OK;
             struct_language.titleCH = "确定";
             struct_language.titleEN = "OK";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_CANCEL;
+            struct_language.titleName = TITLE_NAME.ChangePass_Title_Cancel;
             struct_language.titleCH = "取消";
             struct_language.titleEN = "Cancel";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_FAIL_OLD;
+            struct_language.titleName = TITLE_NAME.ChangePass_Msg_OldPassError;
             struct_language.titleCH = "原密码不正确";
             struct_language.titleEN = "Old password error";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_NEW_EMPTY;
+            struct_language.titleName = TITLE_NAME.ChangePass_Msg_NewPassNull;
             struct_language.titleCH = "新密码不能为空";
             struct_language.titleEN = "New password cannot be empty";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_FAIL_DOUBLE;
+            struct_language.titleName = TITLE_NAME.ChangePass_Msg_NewPassError;
             struct_language.titleCH = "两次输入的新密码不一致";
             struct_language.titleEN = "The new password entered twice is different";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_MODIFY_SUCCESS;
+            struct_language.titleName = TITLE_NAME.ChangePass_Msg_Success;
             struct_language.titleCH = "修改成功";
             struct_language.titleEN = "Success";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_LANGUAGE;
+            struct_language.titleName = TITLE_NAME.Language_Title_SelectLanguage;
             struct_language.titleCH = "选择语言";
             struct_language.titleEN = "Select language";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LANGUAGE;
+            struct_language.titleName = TITLE_NAME.Language_Title_Language;
             struct_language.titleCH = "选择语言";
             struct_language.titleEN = "Language";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.LANUAGE_OK;
+            struct_language.titleName = TITLE_NAME.Language_Title_OK;
             struct_language.titleCH = "确定";
             struct_language.titleEN = "OK";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LANUAGE_CANCEL;
+            struct_language.titleName = TITLE_NAME.Language_Title_Cancel;
             struct_language.titleCH = "取消";
             struct_language.titleEN = "Cancel";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LICENSE;
+            struct_language.titleName = TITLE_NAME.License_Title_License;
             struct_language.titleCH = "授权管理";
             struct_language.titleEN = "License";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_TITLE;
+            struct_language.titleName = TITLE_NAME.License_Title_SetLicense;
             struct_language.titleCH = "设置授权时间";
             struct_language.titleEN = "Set lock date";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_LABEL_DATE_SN;
+            struct_language.titleName = TITLE_NAME.License_Title_LaserLicenseCode;
             struct_language.titleCH = "激光器授权码:";
             struct_language.titleEN = "Laser license code:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LABEL_LOCK_DATE;
+            struct_language.titleName = TITLE_NAME.License_Title_IntegratorLicenseCode;
             struct_language.titleCH = "设备授权码:";
             struct_language.titleEN = "License code:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LABEL_PASS;
+            struct_language.titleName = TITLE_NAME.License_Title_LaserLockCode;
             struct_language.titleCH = "激光器授权码:";
             struct_language.titleEN = "Laser license code:";
             languageList.Add(struct_language);
 
 
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_OK;
+            struct_language.titleName = TITLE_NAME.License_Title_SetLicenseDate;
             struct_language.titleCH = "设置锁定时间";
             struct_language.titleEN = "Set";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_LABEl;
+            struct_language.titleName = TITLE_NAME.License_Title_LicenseInfo;
             struct_language.titleCH = "授权信息";
             struct_language.titleEN = "License infomation";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_LABEL_SN;
+            struct_language.titleName = TITLE_NAME.License_Title_LaserSN;
             struct_language.titleCH = "激光器序列号:";
             struct_language.titleEN = "Laser SN:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_LABEL_LASER_DATE;
+            struct_language.titleName = TITLE_NAME.License_Title_LaserLockDate;
             struct_language.titleCH = "激光器锁定日期:";
             struct_language.titleEN = "Laser lock date:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_LABEL_DATE;
+            struct_language.titleName = TITLE_NAME.License_Title_IntegratorLockDate;
             struct_language.titleCH = "设备锁定日期:";
             struct_language.titleEN = "Lock date:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_GENERATE_CODE;
+            struct_language.titleName = TITLE_NAME.License_Title_GetLicenseCode;
             struct_language.titleCH = "生成授权码";
             struct_language.titleEN = "Generate license code";
             languageList.Add(struct_language);
 
 
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_LABEL_DOWNLOAD_DATE;
+            struct_language.titleName = TITLE_NAME.License_Title_LockDate;
             struct_language.titleCH = "锁定日期:";
             struct_language.titleEN = "Lock date:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_LABEL_DOWNLOAD_PWD;
+            struct_language.titleName = TITLE_NAME.License_Title_Password;
             struct_language.titleCH = "设备密码:";
             struct_language.titleEN = "Password:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_LABEL_UNLIMITED;
+            struct_language.titleName = TITLE_NAME.License_Title_Unlimited;
             struct_language.titleCH = "无期限";
             struct_language.titleEN = "Unlimited";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_LABEL_MODIFY;
+            struct_language.titleName = TITLE_NAME.License_Title_Modify;
             struct_language.titleCH = "修改";
             struct_language.titleEN = "Modify";
             languageList.Add(struct_language);
 
 
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_PASS_OK;
+            struct_language.titleName = TITLE_NAME.License_Title_SetPassword;
             struct_language.titleCH = "下发密码";
             struct_language.titleEN = "Set";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_GENERATE_OK;
+            struct_language.titleName = TITLE_NAME.License_Title_Generate;
             struct_language.titleCH = "生成授权码";
             struct_language.titleEN = "Generate";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DOWNLOAD_CANCEL;
+            struct_language.titleName = TITLE_NAME.License_Title_Close;
             struct_language.titleCH = "关闭";
             struct_language.titleEN = "Close";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_DOWNLOAD_LENGTH_ERROR;
+            struct_language.titleName = TITLE_NAME.License_Msg_LengthError;
             struct_language.titleCH = "授权码长度不正确";
             struct_language.titleEN = "License code length incorrect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_DOWNLOAD_FORMAT_ERROR;
+            struct_language.titleName = TITLE_NAME.License_Msg_FormatError;
             struct_language.titleCH = "授权码格式不正确";
             struct_language.titleEN = "License code format incorrect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_SET_SUCCESS;
+            struct_language.titleName = TITLE_NAME.License_Msg_Success;
             struct_language.titleCH = "设置成功";
             struct_language.titleEN = "Success";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_SET_FAIL;
+            struct_language.titleName = TITLE_NAME.License_Msg_Failure;
             struct_language.titleCH = "设置失败";
             struct_language.titleEN = "Failure";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_PASS_LENGTH_ERROR;
+            struct_language.titleName = TITLE_NAME.License_Msg_PassLengthError;
             struct_language.titleCH = "密码长度不正确";
             struct_language.titleEN = "Password length incorrect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_PASS_EMPTY;
+            struct_language.titleName = TITLE_NAME.License_Msg_PassNullError;
             struct_language.titleCH = "密码不能为空";
             struct_language.titleEN = "Password cannot be empty";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_PASS_FORMAT_ERROR;
+            struct_language.titleName = TITLE_NAME.License_Msg_PassFormatError;
             struct_language.titleCH = "密码格式不正确";
             struct_language.titleEN = "Password format incorrect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_DOWNLOAD_EMPTY;
+            struct_language.titleName = TITLE_NAME.License_Msg_LaserSnNullError;
             struct_language.titleCH = "激光器序列号不能为空";
             struct_language.titleEN = "Laser SN cannot be empty";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_TIME_ERROR;
+            struct_language.titleName = TITLE_NAME.License_Msg_DateFormatError;
             struct_language.titleCH = "时间格式不正确";
             struct_language.titleEN = "Time format incorrect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_DOWNLOAD_FORMAT_ERROR2;
+            struct_language.titleName = TITLE_NAME.License_Msg_LaserSnFormatError;
             struct_language.titleCH = "激光器序列号格式不正确";
             struct_language.titleEN = "Laser SN format incorrect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_MODE;
+            struct_language.titleName = TITLE_NAME.Mode_Title_SelectMode;
             struct_language.titleCH = "选择模式";
             struct_language.titleEN = "Select mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_MODE_TEXT;
+            struct_language.titleName = TITLE_NAME.Mode_Title_Mode;
             struct_language.titleCH = "模式:";
             struct_language.titleEN = "Mode:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_VERICATE_TEXT;
+            struct_language.titleName = TITLE_NAME.Mode_Title_IdentificationCode;
             struct_language.titleCH = "激光器识别码:";
             struct_language.titleEN = "Identification code:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_PASS_TEXT;
+            struct_language.titleName = TITLE_NAME.Mode_Title_Password;
             struct_language.titleCH = "密码:";
             struct_language.titleEN = "Password:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_MENU_FORGET;
+            struct_language.titleName = TITLE_NAME.Mode_Title_ForgetPass;
             struct_language.titleCH = "忘记密码";
             struct_language.titleEN = "Forget Pass";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_MENU_MODIFY;
+            struct_language.titleName = TITLE_NAME.Mode_Title_ModifyPass;
             struct_language.titleCH = "修改密码";
             struct_language.titleEN = "Modify Pass";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_SHOW_PROGRAM;
+            struct_language.titleName = TITLE_NAME.Mode_Title_ShowProgramMode;
             struct_language.titleCH = "显示编程模式";
             struct_language.titleEN = "Show program mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_OK2;
+            struct_language.titleName = TITLE_NAME.Mode_Title_Set;
             struct_language.titleCH = "设置";
             struct_language.titleEN = "Set";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SELECT_CANCEL2;
+            struct_language.titleName = TITLE_NAME.Mode_Title_Cancel;
             struct_language.titleCH = "取消";
             struct_language.titleEN = "Cancel";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODE_MONITOR;
+            struct_language.titleName = TITLE_NAME.Mode_Title_Monitor;
             struct_language.titleCH = "观察模式";
             struct_language.titleEN = "Monitor";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MODE_CONTROL;
+            struct_language.titleName = TITLE_NAME.Mode_Title_Control;
             struct_language.titleCH = "控制模式";
             struct_language.titleEN = "Control";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MODE_DIAGNOSTIC;
+            struct_language.titleName = TITLE_NAME.Mode_Title_Diagnosis;
             struct_language.titleCH = "诊断模式";
             struct_language.titleEN = "Diagnosis";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODE_DEBUG;
+            struct_language.titleName = TITLE_NAME.Mode_Title_Debug;
             struct_language.titleCH = "调试模式";
             struct_language.titleEN = "Debug";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_VERIFY_SUCCESS;
+            struct_language.titleName = TITLE_NAME.Mode_Msg_Success;
             struct_language.titleCH = "验证成功";
             struct_language.titleEN = "Success";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_VERIFY_FAIL;
+            struct_language.titleName = TITLE_NAME.Mode_Msg_Failure;
             struct_language.titleCH = "验证失败";
             struct_language.titleEN = "Failure";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_VERIFY_LENGTH_ERROR;
+            struct_language.titleName = TITLE_NAME.Mode_Msg_PassLengthError;
             struct_language.titleCH = "密码长度不正确";
             struct_language.titleEN = "Password length incorrect";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_FORMAT_ERROR;
+            struct_language.titleName = TITLE_NAME.Mode_Msg_PassFormatError;
             struct_language.titleCH = "密码格式不正确";
             struct_language.titleEN = "Password format incorrect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_USER_VERIFY_FAIL;
+            struct_language.titleName = TITLE_NAME.Mode_Msg_GetCodeFailure;
             struct_language.titleCH = "获取识别码失败";
             struct_language.titleEN = "Get identification code failure";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MESSAGE_FAIL_OVERCOUNT;
+            struct_language.titleName = TITLE_NAME.Mode_Msg_CheckPassFailOverCount;
             struct_language.titleCH = "无法校验密码，密码错误次数已超出最大次数限制";
             struct_language.titleEN = "Unable to verify password, the number of password errors has exceeded the maximum limit";
             languageList.Add(struct_language);
-            struct_language.titleName = TITLE_NAME.READ_RESULT;
+            struct_language.titleName = TITLE_NAME.SetParaResult_Title_SetParaResult;
             struct_language.titleCH = "设置参数结果";
             struct_language.titleEN = "Set parameter results";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_CLOSE;
+            struct_language.titleName = TITLE_NAME.SetParaResult_Title_Close;
             struct_language.titleCH = "关闭";
             struct_language.titleEN = "Close";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_NO;
+            struct_language.titleName = TITLE_NAME.SetParaResult_Title_HeadNo;
             struct_language.titleCH = "序号";
             struct_language.titleEN = "No";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.READ_RESULT_NAME;
+            struct_language.titleName = TITLE_NAME.SetParaResult_Title_HeadName;
             struct_language.titleCH = "数据名称";
             struct_language.titleEN = "Parameter name";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_PARA_ID;
+            struct_language.titleName = TITLE_NAME.SetParaResult_Title_HeadID;
             struct_language.titleCH = "数据ID";
             struct_language.titleEN = "Parameter ID";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_RESULT2;
+            struct_language.titleName = TITLE_NAME.SetParaResult_Title_HeadResult;
             struct_language.titleCH = "结果";
             struct_language.titleEN = "Result";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SET_DETAIL;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Title_SetParaDetail;
             struct_language.titleCH = "修改参数";
             struct_language.titleEN = "Set parameter detail";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SET_NO;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Title_HeadNo;
             struct_language.titleCH = "序号";
             struct_language.titleEN = "No";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SET_RESULT_NAME;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Title_HeadName;
             struct_language.titleCH = "数据名称";
             struct_language.titleEN = "Parameter name";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SET_PARA_ID;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Title_HeadID;
             struct_language.titleCH = "数据ID";
             struct_language.titleEN = "Parameter ID";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SET_CURRENT_VALUE;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Title_HeadCurrentValue;
             struct_language.titleCH = "当前值";
             struct_language.titleEN = "Current value";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SET_SET_VALUE;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Title_HeadSetValue;
             struct_language.titleCH = "设定值";
             struct_language.titleEN = "Set value";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SET_OK;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Title_OK;
             struct_language.titleCH = "确定";
             struct_language.titleEN = "OK";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SET_CANCEL;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Title_Cancel;
             struct_language.titleCH = "取消";
             struct_language.titleEN = "Cancel";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MESSAGEBOX_WRITE_SUCCESS;
+            struct_language.titleName = TITLE_NAME.SetParaDetail_Msg_Success;
             struct_language.titleCH = "设置成功";
             struct_language.titleEN = "Success";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_T;
+            struct_language.titleName = TITLE_NAME.ReadParaResult_Title_ReadParaResult;
             struct_language.titleCH = "读取参数结果";
             struct_language.titleEN = "Read parameter result";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.READ_CLOSE2;
+            struct_language.titleName = TITLE_NAME.ReadParaResult_Title_Close;
             struct_language.titleCH = "关闭";
             struct_language.titleEN = "Close";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_NO2;
+            struct_language.titleName = TITLE_NAME.ReadParaResult_Title_HeadNo;
             struct_language.titleCH = "序号";
             struct_language.titleEN = "No";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.READ_RESULT_NAME2;
+            struct_language.titleName = TITLE_NAME.ReadParaResult_Title_HeadName;
             struct_language.titleCH = "数据名称";
             struct_language.titleEN = "Parameter name";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_PARA_ID2;
+            struct_language.titleName = TITLE_NAME.ReadParaResult_Title_HeadID;
             struct_language.titleCH = "数据ID";
             struct_language.titleEN = "Parameter ID";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_RESULT3;
+            struct_language.titleName = TITLE_NAME.ReadParaResult_Title_HeadResult;
             struct_language.titleCH = "结果";
             struct_language.titleEN = "Result";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_VALUE;
+            struct_language.titleName = TITLE_NAME.ReadParaResult_Title_HeadValue;
             struct_language.titleCH = "数据值";
             struct_language.titleEN = "Value";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_READ;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Title_Read;
             struct_language.titleCH = "读取";
             struct_language.titleEN = "Read";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_SET;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Title_Set;
             struct_language.titleCH = "设置";
             struct_language.titleEN = "Set";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_STATE;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Title_State;
             struct_language.titleCH = "状态信息";
             struct_language.titleEN = "State";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_ALARM;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Title_Alarm;
             struct_language.titleCH = "报警信息";
             struct_language.titleEN = "Alarm";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_PARAMETER;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Title_Parameter;
             struct_language.titleCH = "参数信息";
             struct_language.titleEN = "Parameter";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_OPTICS;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Title_Optics;
             struct_language.titleCH = "光学参数";
             struct_language.titleEN = "Optics";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_READ_SUCCESS;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Msg_ReadSuccess;
             struct_language.titleCH = "读取成功";
             struct_language.titleEN = "Read success";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_PARAM_ERROR;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Msg_ParaError;
             struct_language.titleCH = "参数异常";
             struct_language.titleEN = "Parameter error";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_IS_NOT_CHANED;
+            struct_language.titleName = TITLE_NAME.SlaveModule_Msg_NoChange;
             struct_language.titleCH = "参数未改变，无需下发";
             struct_language.titleEN = "The parameters have not been changed, no need to set";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_READ;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Read;
             struct_language.titleCH = "读取";
             struct_language.titleEN = "Read";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_SET;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Set;
             struct_language.titleCH = "设置";
             struct_language.titleEN = "Set";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_STATE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_State;
             struct_language.titleCH = "状态信息";
             struct_language.titleEN = "State";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Alarm;
             struct_language.titleCH = "报警信息";
             struct_language.titleEN = "Alarm";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_PARAMETER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Parameter;
             struct_language.titleCH = "参数信息";
             struct_language.titleEN = "Parameter";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICS;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_System;
             struct_language.titleCH = "系统参数";
             struct_language.titleEN = "System";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.TEMP_WARNING;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_HighAlert;
             struct_language.titleCH = "高温预警值";
             struct_language.titleEN = "Alert value";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.TEMP_TIME;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_AlertTime;
             struct_language.titleCH = "高温预警持续时间";
             struct_language.titleEN = "Alert time";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WATER_LABEL_WATERWARNNING;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LowAlertValue;
             struct_language.titleCH = "预警值";
             struct_language.titleEN = "Warning value";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WATER_LABEL_WARNNING;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LowAlertTime;
             struct_language.titleCH = "报警预警时间";
             struct_language.titleEN = "Water Alert time";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.POWER_BASE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerMeterValue;
             struct_language.titleCH = "LP电压";
             struct_language.titleEN = "LP Voltage";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.WIFI_IP;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_WifiPara;
             struct_language.titleCH = "IP参数";
             struct_language.titleEN = "IP parameter";
 
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.WIFI_AP;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_APmode;
             struct_language.titleCH = "AP模式";
             struct_language.titleEN = "AP Mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WIFI_STA;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_STAmode;
             struct_language.titleCH = "STA模式";
             struct_language.titleEN = "STA Mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WIFI_NAME;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_WifiName;
             struct_language.titleCH = "名称";
             struct_language.titleEN = "Name";
             languageList.Add(struct_language);
-            struct_language.titleName = TITLE_NAME.WIFI_PASS;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_WifiPass;
             struct_language.titleCH = "密码";
             struct_language.titleEN = "Password";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WIFI_CHANGE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ChangePass;
             struct_language.titleCH = "修改密码";
             struct_language.titleEN = "Change password";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WIFI_CHANGE_SET;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Pass;
             struct_language.titleCH = "输入密码";
             struct_language.titleEN = "Password";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.WIFI_CHANGE_AGONIN;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PassAgain;
             struct_language.titleCH = "再次输入密码";
             struct_language.titleEN = "Password again";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.UPGRADE_LASER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LaserModel;
             struct_language.titleCH = "激光器型号";
             struct_language.titleEN = "Laser model";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SAVE_COMMON;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_SaveCommData;
             struct_language.titleCH = "保存通信数据";
             struct_language.titleEN = "Save communication data";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SAVE_FACTORY_MODE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ExfactoryMode;
             struct_language.titleCH = "出厂模式";
             struct_language.titleEN = "Exfactory mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LASER_DATE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Date;
             struct_language.titleCH = "日期";
             struct_language.titleEN = "Date";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LASER_DATE_BUTTON;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_SetExfactoryMode;
             struct_language.titleCH = "设置为出厂模式";
             struct_language.titleEN = "Set Exfactory mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_WORK;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LaserUseTime;
             struct_language.titleCH = "激光器使用时间(不可清除)";
             struct_language.titleEN = "Laser use time(unchange)";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_ON;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerOnTime;
             struct_language.titleCH = "累计开机时间";
             struct_language.titleEN = "Total power on time";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_EMISSION;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LaserOnTime;
             struct_language.titleCH = "累计出光时间";
             struct_language.titleEN = "Total laser on time";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_DATE_SET;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_SetLaserDate;
             struct_language.titleCH = "设置激光器时间";
             struct_language.titleEN = "Set laser time";
             languageList.Add(struct_language);
 
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_READ_PC;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ReadLocalDate;
             struct_language.titleCH = "读取电脑时间";
             struct_language.titleEN = "Read local time";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MQTT_PARAM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_MQTTPara;
             struct_language.titleCH = "MQTT参数";
             struct_language.titleEN = "MQTT parameter";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MQTT_HOST;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_MQTTServer;
             struct_language.titleCH = "MQTT服务器";
             struct_language.titleEN = "MQTT server";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MQTT_PORT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_MQTTPort;
             struct_language.titleCH = "MQTT端口号";
             struct_language.titleEN = "MQTT port";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MQTT_PASS;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_MQTTPass;
             struct_language.titleCH = "MQTT密码";
             struct_language.titleEN = "MQTT password";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_WORK_TIME;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_SetLaserUseTime;
             struct_language.titleCH = "激光器使用时间";
             struct_language.titleEN = "Laser use time";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_CLEAR;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ResetLaserUseTime;
             struct_language.titleCH = "重置";
             struct_language.titleEN = "Clear";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_CLEAR_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ClearFiberBrokeAlarm;
             struct_language.titleCH = "清除光纤熔断异常";
             struct_language.titleEN = "Reset fiber break alarm";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.POWER_VOLT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerDisplayVoltageCorrection;
             struct_language.titleCH = "功率校正表电压[V]";
             struct_language.titleEN = "Power correction voltage[V]";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.POWER_POWER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerDisplayPowerCorrection;
             struct_language.titleCH = "功率校正表功率[W]";
             struct_language.titleEN = "Power correction power[W]";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.POWER_POW1;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerCorrectionPowerMO;
             struct_language.titleCH = "一级功率表功率[%]";
             struct_language.titleEN = "Primary power point[%]";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.POWER_CURRE1;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerCorrectionCurrentMO;
             struct_language.titleCH = "一级电流百分数[%]";
             struct_language.titleEN = "Primary current value[%]";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.POWER_POW2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerCorrectionPowerPA;
             struct_language.titleCH = "二级功率表功率[%]";
             struct_language.titleEN = "Secondary power point[%]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.POWER_CURRE2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerCorrectionCurrentPA;
             struct_language.titleCH = "二级电流百分数[%]";
             struct_language.titleEN = "Secondary current value[%]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.RED_LASER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_QCW;
             struct_language.titleCH = "QCW参数";
             struct_language.titleEN = "QCW";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_BASIC;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Basic;
             struct_language.titleCH = "基本信息";
             struct_language.titleEN = "Basic";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Power;
             struct_language.titleCH = "电源监控";
             struct_language.titleEN = "Power monitor";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Temp;
             struct_language.titleCH = "温度监控";
             struct_language.titleEN = "Temp monitor";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Water;
             struct_language.titleCH = "水流量监控";
             struct_language.titleEN = "Water monitor";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_REVISED;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Correction;
             struct_language.titleCH = "功率校正";
             struct_language.titleEN = "Power correction";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_OpticalMonitor;
             struct_language.titleCH = "光监控";
             struct_language.titleEN = "Optical monitor";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWERTYPE_0;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerStyle1;
             struct_language.titleCH = "【0】分体电源";
             struct_language.titleEN = "【0】Split power supply";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWERTYPE_1;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerStyle2;
             struct_language.titleCH = "【1】初代一体化电源";
             struct_language.titleEN = "【1】First integrated power supply";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWERTYPE_2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerStyle3;
             struct_language.titleCH = "【2】二代全一体化电源";
             struct_language.titleEN = "【2】Second integrated power supply";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_COMM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Communication;
             struct_language.titleCH = "通信使能";
             struct_language.titleEN = "CommEn";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_IN_STATE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_InputState;
             struct_language.titleCH = "输入状态";
             struct_language.titleEN = "Input state";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OUT_STATE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_OutputState;
             struct_language.titleCH = "输出状态";
             struct_language.titleEN = "Output state";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_IN_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_InputAlarm;
             struct_language.titleCH = "输入报警";
             struct_language.titleEN = "Input alarm";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OUT_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_OutputAlarm;
             struct_language.titleCH = "输出报警";
             struct_language.titleEN = "Output alarm";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_IN_DETECT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_InputDetect;
             struct_language.titleCH = "输入检测";
             struct_language.titleEN = "Input detect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OUT_DETECT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_OutputDetect;
             struct_language.titleCH = "输出检测";
             struct_language.titleEN = "Output detect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DCDCDetect;
             struct_language.titleCH = "DC/DC检测使能";
             struct_language.titleEN = "DCDC detect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT_PORT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DCDCState;
             struct_language.titleCH = "DCDC状态";
             struct_language.titleEN = "DCDC state";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT_PIN;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DCDCPin5;
             struct_language.titleCH = "DCDC Pin-5V 状态";
             struct_language.titleEN = "DCDC pin 5V";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT_SHORT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DCDCPinShortDetect;
             struct_language.titleCH = "DCDC Pin-短路检测状态";
             struct_language.titleEN = "DCDC pin short detect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DCDCAlarm;
             struct_language.titleCH = "DCDC 报警";
             struct_language.titleEN = "DCDC alarm";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT_BREAK;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DCDCStateOpen;
             struct_language.titleCH = "DCDC 状态线断路";
             struct_language.titleEN = "DCDC state open";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_TEMP_CURRENT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_CurrentTemp;
             struct_language.titleCH = "当前温度值[℃]";
             struct_language.titleEN = "Current temperature";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_CURRENT_VOLT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_CurrentV;
             struct_language.titleCH = "当前电压值[V]";
             struct_language.titleEN = "Current voltage";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_ALARM_LOW;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_MicrothermAlarm;
             struct_language.titleCH = "低温报警";
             struct_language.titleEN = "Low alarm";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_ALARM_HIGH;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_HighAlarm;
             struct_language.titleCH = "高温报警";
             struct_language.titleEN = "High alarm";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_ALARM_BREAK;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_OpenAlarm;
             struct_language.titleCH = "开路报警";
             struct_language.titleEN = "Open circuit";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_ALARM_SHORT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ShortAlarm;
             struct_language.titleCH = "短路报警";
             struct_language.titleEN = "Short circuit";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT_LOW;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LowValue;
             struct_language.titleCH = "低温限值[℃]";
             struct_language.titleEN = "Low limit[℃]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT_HIGH;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_HighValue;
             struct_language.titleCH = "高温限值[℃]";
             struct_language.titleEN = "High limit[℃]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_DCDC_DETECT_ENABLE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DetectEnable;
             struct_language.titleCH = "检测使能";
             struct_language.titleEN = "Detect enable";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_FIBER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_OutputTemp;
             struct_language.titleCH = "输出光缆温度";
             struct_language.titleEN = "Fiber temp";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_SENSOR1;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSensor1;
             struct_language.titleCH = "温度传感器1";
             struct_language.titleEN = "Temp sensor1";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_SENSOR2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSensor2;
             struct_language.titleCH = "温度传感器2";
             struct_language.titleEN = "Temp sensor2";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_SENSOR3;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSensor3;
             struct_language.titleCH = "温度传感器3";
             struct_language.titleEN = "Temp sensor3";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_SENSOR4;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSensor4;
             struct_language.titleCH = "温度传感器4";
             struct_language.titleEN = "Temp sensor4";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_SENSOR5;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSensor5;
             struct_language.titleCH = "温度传感器5";
             struct_language.titleEN = "Temp sensor5";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_SENSOR6;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSensor6;
             struct_language.titleCH = "温度传感器6";
             struct_language.titleEN = "Temp sensor6";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_SENSOR7;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSensor7;
             struct_language.titleCH = "温度传感器7";
             struct_language.titleEN = "Temp sensor7";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_SENSOR8;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSensor8;
             struct_language.titleCH = "温度传感器8";
             struct_language.titleEN = "Temp sensor8";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_FLOW;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_CurrentWater;
             struct_language.titleCH = "当前水流量";
             struct_language.titleEN = "Water flow";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_VOLT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Voltage;
             struct_language.titleCH = "电压值";
             struct_language.titleEN = "Voltage";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_alarm;
             struct_language.titleCH = "报警";
             struct_language.titleEN = "Alarm";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_FAILURE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_SensorDisable;
             struct_language.titleCH = "传感器失效";
             struct_language.titleEN = "Sensor lapse";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_WARNING;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Warning;
             struct_language.titleCH = "预警";
             struct_language.titleEN = "Warning";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_FACTOR;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Correctcoefficient;
             struct_language.titleCH = "修正系数";
             struct_language.titleEN = "Correct coefficient";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_ZERO;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Zerovoltage;
             struct_language.titleCH = "零点电压";
             struct_language.titleEN = "Zero voltage";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_LOWER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_AlarmLower;
             struct_language.titleCH = "报警下限";
             struct_language.titleEN = "Alarm lower";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_STRETCH;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Pulse;
             struct_language.titleCH = "脉冲型";
             struct_language.titleEN = "Pulse";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_POW;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerCorrection;
             struct_language.titleCH = "显示功率校正表功率[W]";
             struct_language.titleEN = "Power correction meter power[W]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_VOLT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PowerVoltageCorrection;
             struct_language.titleCH = "显示功率校正表电压[V](0-3.3v)";
             struct_language.titleEN = "Power correction meter voltage(0-3.3v)";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_DETECT1;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DetectVoltage1;
             struct_language.titleCH = "一级检测电压";
             struct_language.titleEN = "Detect voltage1";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_DETECT2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DetectVoltage2;
             struct_language.titleCH = "二级检测电压";
             struct_language.titleEN = "Detect voltage2";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_DETECT3;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_AutoConnect;
             struct_language.titleCH = "自动连接功率计";
             struct_language.titleEN = "Auto connect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_DETECT4;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DCDCgivenvoltage1;
             struct_language.titleCH = "一级DCDC给定电压系数";
             struct_language.titleEN = "DCDC given voltage1";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_DETECT5;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DCDCgivenvoltage2;
             struct_language.titleCH = "二级DCDC给定电压系数";
             struct_language.titleEN = "DCDC given voltage2";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_DETECT6;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Electricpower;
             struct_language.titleCH = "功率校正值[W]";
             struct_language.titleEN = "Power correction value[W]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_DETECT7;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DetectVoltage;
             struct_language.titleCH = "监控电压[V]";
             struct_language.titleEN = "Detect voltage[V]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_DETECT8;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_MCP;
             struct_language.titleCH = "MCP值";
             struct_language.titleEN = "MCP";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_ONE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Primarypower;
             struct_language.titleCH = "一级功率保护";
             struct_language.titleEN = "Primary power";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_POWER_TWO;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Secondarypower;
             struct_language.titleCH = "二级功率保护";
             struct_language.titleEN = "Secondary power";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_SECTION1;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ScatteredLight1;
             struct_language.titleCH = "散射光1";
             struct_language.titleEN = "Scattered light1";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_SECTION2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ScatteredLight2;
             struct_language.titleCH = "散射光2";
             struct_language.titleEN = "Scattered light2";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_SECTION3;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ScatteredLight3;
             struct_language.titleCH = "散射光3";
             struct_language.titleEN = "Scattered light3";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_SECTION4;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ScatteredLight4;
             struct_language.titleCH = "散射光4";
             struct_language.titleEN = "Scattered light4";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_SECTION5;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ScatteredLight5;
             struct_language.titleCH = "散射光5";
             struct_language.titleEN = "Scattered light5";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_SECTION6;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ScatteredLight6;
             struct_language.titleCH = "散射光6";
             struct_language.titleEN = "Scattered light6";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_SECTION7;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ScatteredLight7;
             struct_language.titleCH = "散射光7";
             struct_language.titleEN = "Scattered light7";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_SECTION8;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ScatteredLight8;
             struct_language.titleCH = "散射光8";
             struct_language.titleEN = "Scattered light8";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_COMMIT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Takeeffect;
             struct_language.titleCH = "生效";
             struct_language.titleEN = "Take effect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_LIGHT_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LightAlarm;
             struct_language.titleCH = "出光报警";
             struct_language.titleEN = "Light alarm";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_LEAK_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LeakAlarm;
             struct_language.titleCH = "漏光报警";
             struct_language.titleEN = "Leak alarm";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_ALARM_COUNT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_AlarmCount;
             struct_language.titleCH = "报警次数";
             struct_language.titleEN = "Alarm count";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_ORIGIN_POWER;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Originatepower;
             struct_language.titleCH = "起始功率";
             struct_language.titleEN = "Originate power";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_LIGHT_PROTECT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LightProtect;
             struct_language.titleCH = "出光保护";
             struct_language.titleEN = "Light protect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_LEAK_PROTECT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_LeakProtect;
             struct_language.titleCH = "漏光保护";
             struct_language.titleEN = "Leak protect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_LIGHT_ON;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_PrimaryLight;
             struct_language.titleCH = "一级出光";
             struct_language.titleEN = "Primary light";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_LIGHT_OFF;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_SecondaryLight;
             struct_language.titleCH = "二级出光";
             struct_language.titleEN = "Secondary light";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_REFERENCE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Referencevoltage;
             struct_language.titleCH = "基准电压[V]";
             struct_language.titleEN = "Reference voltage[V]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_DURATION;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_DurationTime;
             struct_language.titleCH = "持续时间(ms)";
             struct_language.titleEN = "Duration time(ms)";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_REFLEX;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_HighReflect1;
             struct_language.titleCH = "高反保护";
             struct_language.titleEN = "High reflect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_OPTICAL_REFLEX2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_HighReflect2;
             struct_language.titleCH = "高反保护2";
             struct_language.titleEN = "High reflect2";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MQTT_PARAM2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_MQTTParm;
             struct_language.titleCH = "MQTT通信加密参数";
             struct_language.titleEN = "MQTT encrypt para";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MQTT_VERCION;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_KeyVerson;
             struct_language.titleCH = "密钥版本号";
             struct_language.titleEN = "Key verson";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MQTT_KEY;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Key;
             struct_language.titleCH = "密钥";
             struct_language.titleEN = "Key";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODEL_PARA;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Parameterconfiguration;
             struct_language.titleCH = "激光参数配置";
             struct_language.titleEN = "Para configuration";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_THERM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_ThermostatClose;
             struct_language.titleCH = "温控开关闭合";
             struct_language.titleEN = "Thermostat close";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_WATER_THERM_LEVEL;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_AlarmThreshold;
             struct_language.titleCH = "报警阈值电压";
             struct_language.titleEN = "Alarm threshold voltage";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_LOW;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Cryogenicthresholdd;
             struct_language.titleCH = "低温阈值";
             struct_language.titleEN = "Cryogenic threshold";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_HIGH;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Highthreshold;
             struct_language.titleCH = "高温阈值";
             struct_language.titleEN = "High threshold";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_LOW_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_CryogenicProtect;
             struct_language.titleCH = "低温保护";
             struct_language.titleEN = "Cryogenic protect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_HIGH_ALARM;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_HighProtect;
             struct_language.titleCH = "高温保护";
             struct_language.titleEN = "High protect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_WARNING;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_TempSwitchProtect;
             struct_language.titleCH = "温控开关保护";
             struct_language.titleEN = "Temp switch protect";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC_TEMP_DEHUMIDITY;
+            struct_language.titleName = TITLE_NAME.Main_Title_DehumidityModule;
             struct_language.titleCH = "除湿模块";
             struct_language.titleEN = "Dehumidity module";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.DCDC_READ;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_ReadSuccess;
             struct_language.titleCH = "读取成功";
             struct_language.titleEN = "Success";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DCDC_ERROR;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_ParaError;
             struct_language.titleCH = "参数异常";
             struct_language.titleEN = "Parameter error";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.STANDBY_VOLT_SELECT_METER;
+            struct_language.titleName = TITLE_NAME.Msg_SelectGuideLaserType;
             struct_language.titleCH = "请选择红光管类型";
             struct_language.titleEN = "Select guide laser type";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.STANDBY_VOLT_WARNING;
+            struct_language.titleName = TITLE_NAME.Msg_GuideLaserError;
             struct_language.titleCH = "红光占空比不正确";
             struct_language.titleEN = "Guide laser duty error";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.STANDBY_VOLT_INCORRECT;
+            struct_language.titleName = TITLE_NAME.Msg_GuideLaserSetErrorMinValue;
             struct_language.titleCH = "红光占空比超出范围，允许设置的最小值为";
             struct_language.titleEN = "Guide laser duty error,Min value:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.STANDBY_VOLT_MIN;
+            struct_language.titleName = TITLE_NAME.Msg_MaxValue;
             struct_language.titleCH = "最大值为";
             struct_language.titleEN = "Max value:";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.STANDBY_VOLT_BOX;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Guide;
             struct_language.titleCH = "红光管类型";
             struct_language.titleEN = "Guide laser type";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.POWER1_NOCANGED;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_NoChange;
             struct_language.titleCH = "参数未改变，无需下发";
             struct_language.titleEN = "The parameters have not been changed, no need to set";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_SUCCESS;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_ClearSuccess;
             struct_language.titleCH = "清除成功";
             struct_language.titleEN = "Success";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER_CLEAR_FAIL;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_ClearFailure;
             struct_language.titleCH = "清除失败";
             struct_language.titleEN = "Failure";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LASER_DATE_ERROR;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_InvalidTime;
             struct_language.titleCH = "无效时间";
             struct_language.titleEN = "Invalid time";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LASER_SUCCESS;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_SetSuccess;
             struct_language.titleCH = "设置成功";
             struct_language.titleEN = "Success";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.LASER_SET_FAIL;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_SetFailure;
             struct_language.titleCH = "设置失败";
             struct_language.titleEN = "Failure";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_DOUBLE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_PassError;
             struct_language.titleCH = "两次输入的密码不一致";
             struct_language.titleEN = "The password is inconsistent";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_NULL;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_PassNull;
             struct_language.titleCH = "密码不能为空";
             struct_language.titleEN = "Password cannot be empty";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_COUNT_ERROR;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_PassLengthError;
             struct_language.titleCH = "密码长度不能超过16位";
             struct_language.titleEN = "The password length cannot exceed 16";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODIFY_PASSWORD_FORMAT_ERROR;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_PassFormatError;
             struct_language.titleCH = "密码格式不正确";
             struct_language.titleEN = "Incorrect password format";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.VERIFY_PASSWORD_WARNING;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_LimitError;
             struct_language.titleCH = "无设置参数权限，需要校验密码!";
             struct_language.titleEN = "No permission to set parameters";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.UPGRADE_LASER_MODEL_FAILED;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_ModelNull;
             struct_language.titleCH = "型号不能为空";
             struct_language.titleEN = "Model cannot be empty";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.UPGRADE_LASER_MODEL_FAILED2;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_MqttNull;
             struct_language.titleCH = "服务器名称、端口和密码不能为空";
             struct_language.titleEN = "Server name, port and password cannot be empty";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODEL_SELECT;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_WifiModeNull;
             struct_language.titleCH = "请选择模式";
             struct_language.titleEN = "Please select mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MODEL_NAME_FAILED;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_WifiParaNull;
             struct_language.titleCH = "名称和密码不能为空";
             struct_language.titleEN = "Name and password cannot be empty";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FAULT_FAILED;
+            struct_language.titleName = TITLE_NAME.MasterModule_Msg_ReadFailure;
             struct_language.titleCH = "读取失败";
             struct_language.titleEN = "Failure";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_MESSAGE_SUCCESS;
+            struct_language.titleName = TITLE_NAME.Main_Msg_SetSuccess;
             struct_language.titleCH = "设置成功";
             struct_language.titleEN = "Set success";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_MESSAGE_OUT_TIME;
+            struct_language.titleName = TITLE_NAME.Main_Msg_CommTimeout;
             struct_language.titleCH = "通信超时";
             struct_language.titleEN = "Communication timeout";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_MESSAGE_PARAM_ERR;
+            struct_language.titleName = TITLE_NAME.Main_Msg_ParaInvalid;
             struct_language.titleCH = "无效参数";
             struct_language.titleEN = "Parameter invalid";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_CONNECTED;
+            struct_language.titleName = TITLE_NAME.Main_Msg_Connected;
             struct_language.titleCH = "已连接";
             struct_language.titleEN = "Connected";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_NOT_CONNECTED;
+            struct_language.titleName = TITLE_NAME.Main_Msg_NotConnected;
             struct_language.titleCH = "未连接";
             struct_language.titleEN = "Not connected";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_MODE_MONITOR;
+            struct_language.titleName = TITLE_NAME.Main_Msg_Monitor;
             struct_language.titleCH = "观察模式";
             struct_language.titleEN = "Monitor";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_MODE_CONTROL;
+            struct_language.titleName = TITLE_NAME.Main_Msg_Control;
             struct_language.titleCH = "控制模式";
             struct_language.titleEN = "Control";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_MODE_DIAGNOTICS;
+            struct_language.titleName = TITLE_NAME.Main_Msg_Diagnostics;
             struct_language.titleCH = "诊断模式";
             struct_language.titleEN = "Diagnostics";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_MODE_DEBUB;
+            struct_language.titleName = TITLE_NAME.Main_Msg_Debug;
             struct_language.titleCH = "调试模式";
             struct_language.titleEN = "Debug";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_MODE_DEMO;
+            struct_language.titleName = TITLE_NAME.Main_Msg_Demo;
             struct_language.titleCH = "Demo模式";
             struct_language.titleEN = "Demo";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_READY;
+            struct_language.titleName = TITLE_NAME.Main_Msg_LaserEnable;
             struct_language.titleCH = "激光使能";
             struct_language.titleEN = "Enable";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_EMISSION;
+            struct_language.titleName = TITLE_NAME.Main_Msg_Emission;
             struct_language.titleCH = "激光发射";
             struct_language.titleEN = "Emission";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_CLEAR_SUCCESS;
+            struct_language.titleName = TITLE_NAME.Main_Msg_ClearSuccess;
             struct_language.titleCH = "清除成功";
             struct_language.titleEN = "Clear success";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_CLEAR_FAILURE;
+            struct_language.titleName = TITLE_NAME.Main_Msg_ClearFailure;
             struct_language.titleCH = "清除失败";
             struct_language.titleEN = "Clear failure";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_FALL_NULL;
+            struct_language.titleName = TITLE_NAME.Main_Msg_FaultCountZero;
             struct_language.titleCH = "读取成功，故障总数为0";
             struct_language.titleEN = "Read success,no falut";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_FALL_ALL_COUNT;
+            struct_language.titleName = TITLE_NAME.Main_Msg_ReadSuccess;
             struct_language.titleCH = "读取成功";
             struct_language.titleEN = "Read success";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_FALL_ALL_FAIL;
+            struct_language.titleName = TITLE_NAME.Main_Msg_ReadFailure;
             struct_language.titleCH = "读取失败";
             struct_language.titleEN = "Read failure";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_FALL_TEXT;
+            struct_language.titleName = TITLE_NAME.Main_Title_Param;
             struct_language.titleCH = "参数";
             struct_language.titleEN = "Param";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_FALL_VOLT;
+            struct_language.titleName = TITLE_NAME.Main_Title_visiblelight;
             struct_language.titleCH = "可见光";
             struct_language.titleEN = "Visible light";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.READ_FALL_MSG;
+            struct_language.titleName = TITLE_NAME.Main_Msg_PulseWidthMin;
             struct_language.titleCH = "脉宽最小值为0.15ms";
             struct_language.titleEN = "The minimum pulse width is 0.15ms";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_PROGRAM;
+            struct_language.titleName = TITLE_NAME.Main_Msg_CurrentProgramID;
             struct_language.titleCH = "当前程序号:";
             struct_language.titleEN = "Program number:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_LENGTH;
+            struct_language.titleName = TITLE_NAME.Main_Msg_OrderLength;
             struct_language.titleCH = "命令长度:";
             struct_language.titleEN = "Command length:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_EMPTY;
+            struct_language.titleName = TITLE_NAME.Main_Msg_UnselectProgram;
             struct_language.titleCH = "未选择程序";
             struct_language.titleEN = "No program selected";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_SELECT;
+            struct_language.titleName = TITLE_NAME.Main_Msg_SelectProgram;
             struct_language.titleCH = "请选择程序";
             struct_language.titleEN = "Please select a program";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_INSERT;
+            struct_language.titleName = TITLE_NAME.Main_Msg_SelectInsertPos;
             struct_language.titleCH = "请选择插入位置";
             struct_language.titleEN = "Please select the insertion location";
             languageList.Add(struct_language);
 
             // The ranges and limits in these message texts are wording only; nothing in this class
             // checks them.
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_TIME_ERROR;
+            struct_language.titleName = TITLE_NAME.Main_Msg_TimeRange;
             struct_language.titleCH = "时间只能设置整数，设置范围为[0,65000]";
             struct_language.titleEN = "Time can only be set as an integer and the setting range is[0,65000]";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SHORT_POWER_ERROR;
+            struct_language.titleName = TITLE_NAME.Main_Msg_PowerRange;
             struct_language.titleCH = "功率只能设置整数，设置范围为[0,65000]";
             struct_language.titleEN = "The power can only be set as an integer, and the setting range is [0,65000]";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_UPDATE;
+            struct_language.titleName = TITLE_NAME.Main_Msg_SelectUpdatePos;
             struct_language.titleCH = "请选择修改位置";
             struct_language.titleEN = "Please select the modification location";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SHORT_SPEED_ERROR;
+            struct_language.titleName = TITLE_NAME.Main_Msg_SpeedRange;
             struct_language.titleCH = "速度只能设置整数，设置范围为[1,65000]";
             struct_language.titleEN = "Speed can only be set as an integer, and the setting range is [1,65000]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_SPEED_ERROR2;
+            struct_language.titleName = TITLE_NAME.Main_Msg_LineRange;
             struct_language.titleCH = "行数只能设置整数";
             struct_language.titleEN = "The number of rows can only be set as an integer";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SHORT_SPEED_ERROR3;
+            struct_language.titleName = TITLE_NAME.Main_Msg_NumRange;
             struct_language.titleCH = "次数只能设置整数，设置范围为[1,65000]";
             struct_language.titleEN = "The number of times can only be set as an integer, and the setting range is [1,65000]";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SHORT_COMM_MODE;
+            struct_language.titleName = TITLE_NAME.Main_Msg_UnselectControlMode;
             struct_language.titleCH = "未选择控制模式";
             struct_language.titleEN = "No control mode selected";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_COMM_CMD;
+            struct_language.titleName = TITLE_NAME.Main_Msg_UnselectOrder;
             struct_language.titleCH = "未选择命令";
             struct_language.titleEN = "No command selected";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_DELETE_FAIL;
+            struct_language.titleName = TITLE_NAME.Main_Msg_DeleteFailure;
             struct_language.titleCH = "删除失败";
             struct_language.titleEN = "Delete failure";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SHORT_BREAK;
+            struct_language.titleName = TITLE_NAME.Main_Msg_EndByStop;
             struct_language.titleCH = "必须以STOP命令结束";
             struct_language.titleEN = "Must end with stop command";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MAX_LENGTH;
+            struct_language.titleName = TITLE_NAME.Main_Msg_MaxLength;
             struct_language.titleCH = "最大长度不能超过200";
             struct_language.titleEN = "The maximum length cannot exceed 200";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SHORT_FAIL_WRITE;
+            struct_language.titleName = TITLE_NAME.Main_Msg_WriteFailure;
             struct_language.titleCH = "写入失败";
             struct_language.titleEN = "Write failure";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_WRITE;
+            struct_language.titleName = TITLE_NAME.Main_Msg_WriteSuccess;
             struct_language.titleCH = "写入成功";
             struct_language.titleEN = "Write success";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_ERROR;
+            struct_language.titleName = TITLE_NAME.Main_Msg_ReadProgramContentFailure;
             struct_language.titleCH = "读取当前程序号失败";
             struct_language.titleEN = "Failed to read current program number";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_ERROR2;
+            struct_language.titleName = TITLE_NAME.Main_Msg_ReadProgramListFailure;
             struct_language.titleCH = "读取程序列表失败";
             struct_language.titleEN = "Failed to read program list";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.POWER_CONTROL;
+            struct_language.titleName = TITLE_NAME.Main_Title_Control;
             struct_language.titleCH = "控制";
             struct_language.titleEN = "Control";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.POWER_CAL_START;
+            struct_language.titleName = TITLE_NAME.Main_Title_Start;
             struct_language.titleCH = "开始校准";
             struct_language.titleEN = "Start calibration";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.POWER_CAL_STOP;
+            struct_language.titleName = TITLE_NAME.Main_Title_Stop;
             struct_language.titleCH = "停止校准";
             struct_language.titleEN = "Stop calibration";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.POWER_CAL_ALARM;
+            struct_language.titleName = TITLE_NAME.Main_Title_Alarm;
             struct_language.titleCH = "报警";
             struct_language.titleEN = "Alarm";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DEBUG_ENABLE;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_MonitorEnable;
             struct_language.titleCH = "监控使能";
             struct_language.titleEN = "Monitor Enable";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DEBUG_ERR_HIGH;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Err_High;
             struct_language.titleCH = "Err电平高电平正常";
             struct_language.titleEN = "Err high level normal";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DEBUG_ERR_LOW;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Err_Low;
             struct_language.titleCH = "Err电平低电平正常";
             struct_language.titleEN = "Err low level normal";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DEBUG_DUMP_HIGH;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Open_High;
             struct_language.titleCH = "高电平开启";
             struct_language.titleEN = "High level on";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DEBUG_DUMP_LOW;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_Open_Low;
             struct_language.titleCH = "低电平开启";
             struct_language.titleEN = "Low level on";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.DEBUG_DUMP_CAN;
+            struct_language.titleName = TITLE_NAME.MasterModule_Title_CANEnable;
             struct_language.titleCH = "CAN通讯使能";
             struct_language.titleEN = "CAN Enable";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LOG_LICENCE;
+            struct_language.titleName = TITLE_NAME.Main_Title_Log;
             struct_language.titleCH = "日志";
             struct_language.titleEN = "Log";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LOG_VALID_TEXT;
+            struct_language.titleName = TITLE_NAME.Main_Title_LaserRegistrationCodeExpired;
             struct_language.titleCH = "激光器注册码到期";
             struct_language.titleEN = "Laser registration code expired";
             languageList.Add(struct_language);
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_EMISSION;
+            struct_language.titleName = TITLE_NAME.Main_Title_Program;
             struct_language.titleCH = "程序设置";
             struct_language.titleEN = "Program";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.MASTER;
+            struct_language.titleName = TITLE_NAME.Main_Title_MasterModule;
             struct_language.titleCH = "主控模块";
             struct_language.titleEN = "Master module";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.POWER_MONITOR;
+            struct_language.titleName = TITLE_NAME.Main_Title_QDMonitor;
             struct_language.titleCH = "QD监控";
             struct_language.titleEN = "QD monitor";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ACDC;
+            struct_language.titleName = TITLE_NAME.Main_Title_ACDCModule;
             struct_language.titleCH = "ACDC模块";
             struct_language.titleEN = "ACDC module";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.DCDC;
+            struct_language.titleName = TITLE_NAME.Main_Title_DCDCModule;
             struct_language.titleCH = "DCDC模块";
             struct_language.titleEN = "DCDC module";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_NAME;
+            struct_language.titleName = TITLE_NAME.Main_Title_SoftName;
             struct_language.titleCH = "激光器控制软件";
             struct_language.titleEN = "Fiber Laser Control";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SOFT_SELECT_LASER;
+            struct_language.titleName = TITLE_NAME.Main_Title_SelectLaser;
             struct_language.titleCH = "选择激光器";
             struct_language.titleEN = "Select laser";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.SOFT_MODE;
+            struct_language.titleName = TITLE_NAME.Main_Title_SelectMode;
             struct_language.titleCH = "模式";
             struct_language.titleEN = "Mode";
             languageList.Add(struct_language);
-            struct_language.titleName = TITLE_NAME.SOFT_LANGUAGE;
+            struct_language.titleName = TITLE_NAME.Main_Title_SelectLanguage;
             struct_language.titleCH = "选择语言";
             struct_language.titleEN = "Language";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.LICENSE_TEXT;
+            struct_language.titleName = TITLE_NAME.Main_Title_License;
             struct_language.titleCH = "授权";
             struct_language.titleEN = "License";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.ABOUST_TEXT;
+            struct_language.titleName = TITLE_NAME.Main_Title_About;
             struct_language.titleCH = "关于";
             struct_language.titleEN = "About";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MINIMIZE_TEXT;
+            struct_language.titleName = TITLE_NAME.Main_Title_Minimize;
             struct_language.titleCH = "最小化";
             struct_language.titleEN = "Minimize";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SIGNOUT_TEXT;
+            struct_language.titleName = TITLE_NAME.Main_Title_Exit;
             struct_language.titleCH = "退出";
             struct_language.titleEN = "Exit";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_OUT_POWER1;
+            struct_language.titleName = TITLE_NAME.Main_Title_PowerPercent;
             struct_language.titleCH = "出光功率[%]";
             struct_language.titleEN = "Power[%]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_OUT_POWER2;
+            struct_language.titleName = TITLE_NAME.Main_Title_PowerValue;
             struct_language.titleCH = "出光功率[kW]";
             struct_language.titleEN = "Power[kW]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_MODULE_TEMP;
+            struct_language.titleName = TITLE_NAME.Main_Title_Temp;
             struct_language.titleCH = "激光器温度[℃]";
             struct_language.titleEN = "Temperature[℃]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_STATE;
+            struct_language.titleName = TITLE_NAME.Main_Title_State;
             struct_language.titleCH = "状态";
             struct_language.titleEN = "State";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_WORK_TIME;
+            struct_language.titleName = TITLE_NAME.Main_Title_LaserUseTime;
             struct_language.titleCH = "激光器使用时间";
             struct_language.titleEN = "Laser use time";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_GUIDE_LASER;
+            struct_language.titleName = TITLE_NAME.Main_Title_GuideLaser;
             struct_language.titleCH = "红光";
             struct_language.titleEN = "Guide laser";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_MODE2;
+            struct_language.titleName = TITLE_NAME.Main_Title_Mode;
             struct_language.titleCH = "模式";
             struct_language.titleEN = "Mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_LASER;
+            struct_language.titleName = TITLE_NAME.Main_Title_Laser;
             struct_language.titleCH = "激光";
             struct_language.titleEN = "Laser";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_IP;
+            struct_language.titleName = TITLE_NAME.Main_Title_LaserIP;
             struct_language.titleCH = "激光器IP:";
             struct_language.titleEN = "Laser IP:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_CONNECT;
+            struct_language.titleName = TITLE_NAME.Main_Title_ConnectState;
             struct_language.titleCH = "连接状态:";
             struct_language.titleEN = "State:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SOFT_VERSION;
+            struct_language.titleName = TITLE_NAME.Main_Title_SoftwareVersion;
             struct_language.titleCH = "软件版本:";
             struct_language.titleEN = "Version:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_READ2;
+            struct_language.titleName = TITLE_NAME.Main_Title_Read;
             struct_language.titleCH = "读取";
             struct_language.titleEN = "Read";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_SET2;
+            struct_language.titleName = TITLE_NAME.Main_Title_Set;
             struct_language.titleCH = "设置";
             struct_language.titleEN = "Set";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_FRE;
+            struct_language.titleName = TITLE_NAME.Main_Title_Frequency;
             struct_language.titleCH = "频率[Hz]";
             struct_language.titleEN = "Frequency";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_DUTY;
+            struct_language.titleName = TITLE_NAME.Main_Title_Duty;
             struct_language.titleCH = "占空比[%]";
             struct_language.titleEN = "Duty";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_PULSE;
+            struct_language.titleName = TITLE_NAME.Main_Title_PulseWidth;
             struct_language.titleCH = "脉宽[ms]";
             struct_language.titleEN = "PulseWidth";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_POWER;
+            struct_language.titleName = TITLE_NAME.Main_Title_MainPowerOn;
             struct_language.titleCH = "主电源上电";
             struct_language.titleEN = "Main power";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_OUTER;
+            struct_language.titleName = TITLE_NAME.Main_Title_GuideLaserExternalControl;
             struct_language.titleCH = "红光外控";
             struct_language.titleEN = "External control";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.RED_LASER_RISE_TIME_TEXT;
+            struct_language.titleName = TITLE_NAME.Main_Title_RiseTime;
             struct_language.titleCH = "功率缓升时间[ms]";
             struct_language.titleEN = "Rise time[ms]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.RED_LASER_FALL_TIME_TEXT;
+            struct_language.titleName = TITLE_NAME.Main_Title_FallTime;
             struct_language.titleCH = "功率缓降时间[ms]";
             struct_language.titleEN = "Fall time[ms]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_PROGRAM;
+            struct_language.titleName = TITLE_NAME.Main_Title_ProgramID;
             struct_language.titleCH = "程序号";
             struct_language.titleEN = "Program No";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_AD_MODE;
+            struct_language.titleName = TITLE_NAME.Main_Title_ADMode;
             struct_language.titleCH = "AD模式";
             struct_language.titleEN = "Analog control";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_EXT_EN;
+            struct_language.titleName = TITLE_NAME.Main_Title_ExternalEnable;
             struct_language.titleCH = "外部使能";
             struct_language.titleEN = "External enable";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_EXT_LIGHT;
+            struct_language.titleName = TITLE_NAME.Main_Title_ExternalEmission;
             struct_language.titleCH = "外部出光";
             struct_language.titleEN = "External emission";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_EXT_MODE;
+            struct_language.titleName = TITLE_NAME.Main_Title_ExternalModulation;
             struct_language.titleCH = "外部调制";
             struct_language.titleEN = "External modulation";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_MODE;
+            struct_language.titleName = TITLE_NAME.Main_Title_InternalModulation;
             struct_language.titleCH = "内部调制";
             struct_language.titleEN = "Internal modulation";
             languageList.Add(struct_language);
-            struct_language.titleName = TITLE_NAME.MASTER_POWER1;
+            struct_language.titleName = TITLE_NAME.Main_Title_ControlPowerPercent;
             struct_language.titleCH = "功率[%]";
             struct_language.titleEN = "Power[%]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.MASTER_POWER2;
+            struct_language.titleName = TITLE_NAME.Main_Title_ControlPowerValue;
             struct_language.titleCH = "功率[W]";
             struct_language.titleEN = "Power[W]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FAULT_NO;
+            struct_language.titleName = TITLE_NAME.Main_Log_No;
             struct_language.titleCH = "序号";
             struct_language.titleEN = "No";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FAULT_TIME;
+            struct_language.titleName = TITLE_NAME.Main_Log_Time;
             struct_language.titleCH = "时间";
             struct_language.titleEN = "Time";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FAULT_TYPE;
+            struct_language.titleName = TITLE_NAME.Main_Log_Type;
             struct_language.titleCH = "故障类型";
             struct_language.titleEN = "Type";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FAULT_INFO;
+            struct_language.titleName = TITLE_NAME.Main_Log_Infomation;
             struct_language.titleCH = "故障信息";
             struct_language.titleEN = "Infomation";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FAULT_READ;
+            struct_language.titleName = TITLE_NAME.Main_Log_Read;
             struct_language.titleCH = "读取故障历史记录";
             struct_language.titleEN = "Read";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.FAULT_CLEAR;
+            struct_language.titleName = TITLE_NAME.Main_Log_Clear;
             struct_language.titleCH = "清除故障历史记录";
             struct_language.titleEN = "Clear";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_REFRESH;
+            struct_language.titleName = TITLE_NAME.Main_Program_Refresh;
             struct_language.titleCH = "刷新程序列表";
             struct_language.titleEN = "Refresh list";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_NULL;
+            struct_language.titleName = TITLE_NAME.Main_Program_NoProgram;
             struct_language.titleCH = "未选择程序";
             struct_language.titleEN = "No program selected";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_LENGTH2;
+            struct_language.titleName = TITLE_NAME.Main_Program_CommangLength;
             struct_language.titleCH = "命令长度:";
             struct_language.titleEN = "Command length:";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_UP;
+            struct_language.titleName = TITLE_NAME.Main_Program_Up;
             struct_language.titleCH = "上移";
             struct_language.titleEN = "Up";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_DOWN;
+            struct_language.titleName = TITLE_NAME.Main_Program_Down;
             struct_language.titleCH = "下移";
             struct_language.titleEN = "Down";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_DELETE;
+            struct_language.titleName = TITLE_NAME.Main_Program_Delete;
             struct_language.titleCH = "删除";
             struct_language.titleEN = "Delete";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_CLEAR;
+            struct_language.titleName = TITLE_NAME.Main_Program_Clear;
             struct_language.titleCH = "清空";
             struct_language.titleEN = "Clear";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_COPY;
+            struct_language.titleName = TITLE_NAME.Main_Program_Copy;
             struct_language.titleCH = "复制";
             struct_language.titleEN = "Copy";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_PASTE;
+            struct_language.titleName = TITLE_NAME.Main_Program_Paste;
             struct_language.titleCH = "粘贴";
             struct_language.titleEN = "Paste";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_WRITE2;
+            struct_language.titleName = TITLE_NAME.Main_Program_Write;
             struct_language.titleCH = "写入激光器";
             struct_language.titleEN = "Write";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_NO;
+            struct_language.titleName = TITLE_NAME.Main_Program_No;
             struct_language.titleCH = "序号";
             struct_language.titleEN = "No";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_CMD_TPE;
+            struct_language.titleName = TITLE_NAME.Main_Program_Type;
             struct_language.titleCH = "命令类型";
             struct_language.titleEN = "Type";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_TIME;
+            struct_language.titleName = TITLE_NAME.Main_Program_Para;
             struct_language.titleCH = "时间【*100us】";
             struct_language.titleEN = "Time[*100us]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_NULLPARA;
+            struct_language.titleName = TITLE_NAME.Main_Program_NoPara;
             struct_language.titleCH = "无参数";
             struct_language.titleEN = "No parameter";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_TIME2;
+            struct_language.titleName = TITLE_NAME.Main_Program_Time;
             struct_language.titleCH = "时间[*100us]";
             struct_language.titleEN = "Time[*100us]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_POWER;
+            struct_language.titleName = TITLE_NAME.Main_Program_Power;
             struct_language.titleCH = "功率[%]";
             struct_language.titleEN = "Power[%]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_SPEED;
+            struct_language.titleName = TITLE_NAME.Main_Program_Speed;
             struct_language.titleCH = "速度[W/ms]";
             struct_language.titleEN = "Speed[W/ms]";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_LINE;
+            struct_language.titleName = TITLE_NAME.Main_Program_Line;
             struct_language.titleCH = "行数";
             struct_language.titleEN = "Line";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_COUNT;
+            struct_language.titleName = TITLE_NAME.Main_Program_Times;
             struct_language.titleCH = "次数";
             struct_language.titleEN = "Count";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_MODE;
+            struct_language.titleName = TITLE_NAME.Main_Program_ControlMode;
             struct_language.titleCH = "控制模式";
             struct_language.titleEN = "Mode";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_ADD;
+            struct_language.titleName = TITLE_NAME.Main_Program_Add;
             struct_language.titleCH = "添加";
             struct_language.titleEN = "Add";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_INSERT2;
+            struct_language.titleName = TITLE_NAME.Main_Program_Insert;
             struct_language.titleCH = "插入";
             struct_language.titleEN = "Insert";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.SHORT_MSG_UPDATE2;
+            struct_language.titleName = TITLE_NAME.Main_Program_Update;
             struct_language.titleCH = "修改";
             struct_language.titleEN = "Update";
             languageList.Add(struct_language);
-            struct_language.titleName = TITLE_NAME.WAVE_ID;
+            struct_language.titleName = TITLE_NAME.Main_Program_CurrentWave;
             struct_language.titleCH = "当前波形号";
             struct_language.titleEN = "CurrentWaveId";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WAVE_TIME;
+            struct_language.titleName = TITLE_NAME.Main_Program_CurrentWaveTime;
             struct_language.titleCH = "当前波形间隔时间";
             struct_language.titleEN = "CurrentWaveTime";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WAVE_REPEAT;
+            struct_language.titleName = TITLE_NAME.Main_Program_CurrentWaveSameCount;
             struct_language.titleCH = "当前波形重复数";
             struct_language.titleEN = "CurrentRepeat";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WAVE_COUNT;
+            struct_language.titleName = TITLE_NAME.Main_Program_CurrentWaveCount;
             struct_language.titleCH = "总波形数";
             struct_language.titleEN = "WaveCount";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.WAVE_SAVE;
+            struct_language.titleName = TITLE_NAME.Main_Program_SaveCurrentWave;
             struct_language.titleCH = "存储当前波形";
             struct_language.titleEN = "SaveWave";
             languageList.Add(struct_language);
 
 
-            struct_language.titleName = TITLE_NAME.WAVE_FORMAT;
+            struct_language.titleName = TITLE_NAME.Main_Program_FormatCurrentWave;
             struct_language.titleCH = "格式化WAVE波形存储区";
             struct_language.titleEN = "FormatWave";
             languageList.Add(struct_language);
 
-            struct_language.titleName = TITLE_NAME.PARA_SYSTEM;
+            struct_language.titleName = TITLE_NAME.SaveEmissionPara;
             struct_language.titleCH = "出光参数记忆";
             struct_language.titleEN = "Save parameter";
             languageList.Add(struct_language);
