@@ -1,5 +1,6 @@
 using Obvevia_DLL;
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace GalmeBex
@@ -22,8 +23,8 @@ namespace GalmeBex
         {
             clsMainControl.ReadIniPara();
             clsMainControl.InitLanguageList();
-            clsMainControl.ParamList = clsMainControl.LoadParam(AppDomain.CurrentDomain.BaseDirectory + "Param.xml");
-            clsMainControl.BitParamList = clsMainControl.LoadBitParam(AppDomain.CurrentDomain.BaseDirectory + "Param.xml");
+            clsMainControl.ParamList = clsMainControl.LoadParam(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Param.xml"));
+            clsMainControl.BitParamList = clsMainControl.LoadBitParam(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Param.xml"));
             if (clsMainControl.ParamList != null)
             {
                 clsMainControl.InitParamDictionary();
