@@ -56,6 +56,7 @@ namespace GalmeBex.Tests
                 results.AddRange(F<ListView>(f, "lvResult").Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text));
                 f.Close();
             }, 0);
+            Wait(() => !CommonThread.isConnect && !clsMainControl.bSetParaPermission, 3000);
             StartStandIn();
             Wait(() => CommonThread.isConnect && clsMainControl.bSetParaPermission);
             System.Threading.Thread.Sleep(500);
