@@ -76,6 +76,7 @@ namespace GalmeBex.Tests
             clsMainControl.bReadParaResultSuccess = true;
             clsMainControl.readParaResultList = keys.Select(k => new CymeBex.READ_PARA_RESULT { controlID = k, result = "-", value = "-" }).ToList();
             clsMainControl.CurrentValue[0x7FFFF3] = msg(now.AddSeconds(-2), new DateTime(), 0x00);
+            clsMainControl.CurrentValue[0x7FFFF4] = msg(DateTime.Now, new DateTime(), 0x00);
             Assert.False(UIHelper.CheckReadParaResult());
             Assert.Equal(new[] { "Success", "Fail(0x23)", "TimeOut", "-" }, clsMainControl.readParaResultList.Select(r => r.result));
             Assert.Equal("0", clsMainControl.readParaResultList[0].value);
