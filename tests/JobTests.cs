@@ -324,16 +324,17 @@ namespace GalmeBex.Tests
             Tab("tabCtr_SystemPara");
             string path = System.IO.Path.Combine(Dir, "saved.rlp4100");
             System.IO.File.Delete(path);
-            Hold(0x60007, DataHelper.GetBytes(7.5f));
+            Hold(0x40016, DataHelper.GetBytes(3000f));
             Assert.Equal(new[] { Title(TITLE_NAME.About_Title_SaveSuccess) }, Click("btnSaveToFile", FileName(path)));
-            Assert.Contains("0x00060007=40F00000", System.IO.File.ReadAllLines(path));
-            Hold(0x60007, DataHelper.GetBytes(1f));
+            Assert.Contains("0x00040016=453B8000", System.IO.File.ReadAllLines(path));
+            Hold(0x40016, DataHelper.GetBytes(2000f));
             Click("btnLoadFromFile", FileName(path), 0);
-            Assert.Equal("7.5", Text("txtGivenVoltage"));
+            System.Threading.Thread.Sleep(1000);
+            Assert.Equal("3000", Text("tbLaserPower"));
             List<string[]> rows = new List<string[]>();
             Assert.Equal(new[] { Title(TITLE_NAME.SetParaDetail_Msg_Success) }, Click("btnSetAllPara", Confirm(rows)));
-            Assert.Contains(rows, r => r[2] == "0x00060007" && r[4] == "7.5");
-            Assert.Equal(7.5f, DataHelper.GetFloat(Held(0x60007), 0));
+            Assert.Contains(rows, r => r[2] == "0x00040016" && r[4] == "3000");
+            Assert.Equal(3000f, DataHelper.GetFloat(Held(0x40016), 0));
         }
 
         [Fact]

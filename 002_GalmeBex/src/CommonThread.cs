@@ -82,6 +82,11 @@ namespace GalmeBex
                         if (clsMainControl.CurrentValue.ContainsKey(controlID))
                         {
                             DataMsg datamsg = clsMainControl.CurrentValue[controlID];
+                            //文件加载的值保留到写入或手动读取
+                            if (datamsg.bReadFromFile && datamsg.recReadTime >= datamsg.readTime)
+                            {
+                                continue;
+                            }
                             datamsg.recReadDataType = data[i + 4];
                             datamsg.readByts = data.Skip(i + 5).Take(4).ToArray();
                             datamsg.bReadFromFile = false;
@@ -104,6 +109,7 @@ namespace GalmeBex
                             DataMsg datamsg = clsMainControl.CurrentValue[controlID];
                             datamsg.recSetDataType = data[i + 4];
                             datamsg.recSetTime = DateTime.Now;
+                            datamsg.bReadFromFile = false;
                             clsMainControl.CurrentValue[controlID] = datamsg;
                         }
                     }
