@@ -45,8 +45,11 @@ namespace GalmeBex.Tests
         {
             Tab("tabCtr_Basic");
             Hold(0x60007, DataHelper.GetBytes(3.3f));
+            Hold(51, DataHelper.GetBytes(7));
             Assert.Equal(new[] { Title(TITLE_NAME.MasterModule_Msg_ReadSuccess) }, Click("btnReadParam"));
             Assert.Equal("3.3", Text("txtGivenVoltage"));
+            Assert.Equal(-1, Get(() => C<ComboBox>("cmbPowerType").SelectedIndex));
+            Hold(51, DataHelper.GetBytes(0));
             Assert.Equal(Bit(Held(0x70006), 23), Get(() => C<myButton>("myBtnParaMemory").Checked));
 
             StopStandIn();
@@ -173,6 +176,8 @@ namespace GalmeBex.Tests
             Hold(257, DataHelper.GetBytes(0f));
             Hold(0x70006, DataHelper.GetBytes(DataHelper.GetInt(Held(0x70006), 0) | (1 << 25)));
             Wait(() => clsMainControl.bEnablePowerCal);
+            Click("btnStart", f => F<Button>(f, "btnNo").PerformClick(), 0);
+            Assert.False(F<bool>(Ctr, "bAutoRun"));
             string warning = null;
             Click("btnStart", f =>
             {
@@ -233,6 +238,8 @@ namespace GalmeBex.Tests
             Assert.InRange(DataHelper.GetInt(Held(0x4009C), 0), 7384, 7387);
             Assert.Equal(600, DataHelper.GetInt(Held(0x4009D), 0));
             Ui(() => C<TextBox>("tbPowerOnMinutes").Text = "3m");
+            Assert.Equal(new[] { Title(TITLE_NAME.MasterModule_Msg_ParaError) }, Click("btnSetLaserUseTime"));
+            Ui(() => C<TextBox>("tbPowerOnMinutes").Text = "-200");
             Assert.Equal(new[] { Title(TITLE_NAME.MasterModule_Msg_ParaError) }, Click("btnSetLaserUseTime"));
             Assert.Equal(new[] { Title(TITLE_NAME.MasterModule_Msg_ClearSuccess) }, Click("btnResetLaserUseTime"));
             Assert.InRange(DataHelper.GetInt(Held(0x4009C), 0), 0, 2);

@@ -163,9 +163,9 @@ namespace GalmeBex
             tbDewLimit.Text = UIHelper.GetParaValue(393331, MasterAddress);
             txtTempStyle.Text = UIHelper.GetParaValue(50, MasterAddress);
             int nPowerType;
-            // Text that does not parse as an integer clears the power type selection instead of
-            // keeping the old choice.
-            if (int.TryParse(UIHelper.GetParaValue(51, MasterAddress), out nPowerType))
+            // Text that does not parse as an integer, or a number that is no power type, clears
+            // the power type selection instead of keeping the old choice.
+            if (int.TryParse(UIHelper.GetParaValue(51, MasterAddress), out nPowerType) && nPowerType >= 0 && nPowerType < cmbPowerType.Items.Count)
             {
                 cmbPowerType.SelectedIndex = nPowerType;
             }

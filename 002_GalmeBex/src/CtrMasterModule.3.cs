@@ -434,8 +434,8 @@ namespace GalmeBex
         private void btnReadLaserModel_Click(object sender, EventArgs e)
         {
             string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x3F, null, 0);//读激光器型号的指令
-            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
             clsMainControl.bRecReadLaserModel = false;
+            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
 
             // Waits up to 100 × 10 ms, about one second, on the UI thread. The form cannot repaint
             // or take input until a reply flag is seen or the wait ends.
@@ -579,21 +579,21 @@ namespace GalmeBex
         #region 设置激光器开机和出光时间
         private void btnSetLaserUseTime_Click(object sender, EventArgs e)
         {
-            int powerOnHours = 0;
-            int powerOnMinutes = 0;
-            int powerOnSeconds = 0;
-            int emissionOnHours = 0;
-            int emissionOnMinutes = 0;
-            int emissionOnSeconds = 0;
+            uint powerOnHours = 0;
+            uint powerOnMinutes = 0;
+            uint powerOnSeconds = 0;
+            uint emissionOnHours = 0;
+            uint emissionOnMinutes = 0;
+            uint emissionOnSeconds = 0;
 
-            // Every field must parse as an int, or nothing is sent and a parameter error is shown.
-            if (int.TryParse(tbPowerOnHours.Text, out powerOnHours) && int.TryParse(tbPowerOnMinutes.Text, out powerOnMinutes) && int.TryParse(tbPowerOnSeconds.Text, out powerOnSeconds) && int.TryParse(tbEmissionOnHours.Text, out emissionOnHours) && int.TryParse(tbEmissionOnMinutes.Text, out emissionOnMinutes) && int.TryParse(tbEmissionOnSeconds.Text, out emissionOnSeconds))
+            // Every field must parse as an unsigned int, or nothing is sent and a parameter error
+            // is shown; a negative number is such an error.
+            if (uint.TryParse(tbPowerOnHours.Text, out powerOnHours) && uint.TryParse(tbPowerOnMinutes.Text, out powerOnMinutes) && uint.TryParse(tbPowerOnSeconds.Text, out powerOnSeconds) && uint.TryParse(tbEmissionOnHours.Text, out emissionOnHours) && uint.TryParse(tbEmissionOnMinutes.Text, out emissionOnMinutes) && uint.TryParse(tbEmissionOnSeconds.Text, out emissionOnSeconds))
             {
                 // The fields are not range-checked and are simply summed, so 0 h 90 min 0 s is
-                // sent as 5400 s, the same as 1 h 30 min. A negative total makes Convert.ToUInt32
-                // throw.
-                int iPowerOnSecond = powerOnHours * 3600 + powerOnMinutes * 60 + powerOnSeconds;
-                int iEmissionOnSecond = emissionOnHours * 3600 + emissionOnMinutes * 60 + emissionOnSeconds;
+                // sent as 5400 s, the same as 1 h 30 min.
+                uint iPowerOnSecond = powerOnHours * 3600 + powerOnMinutes * 60 + powerOnSeconds;
+                uint iEmissionOnSecond = emissionOnHours * 3600 + emissionOnMinutes * 60 + emissionOnSeconds;
                 // Payload layout: bytes 0–3 hold the power-on seconds and bytes 4–7 the emission
                 // seconds, each big-endian.
                 byte[] data = new byte[8];

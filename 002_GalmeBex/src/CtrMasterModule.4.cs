@@ -426,29 +426,29 @@ namespace GalmeBex
                         {
                             try
                             {
-                                writer = new StreamWriter(sfd.FileName, false);//true为追加，false为覆盖；
-                                for (int j = 0; j < clsMainControl.ManualReadParaList.Count(); j++)
+                                using (writer = new StreamWriter(sfd.FileName, false))//true为追加，false为覆盖；
                                 {
-                                    byte[] paraAddress = clsMainControl.ManualReadParaList[j];
-                                    // The four address bytes are joined most significant first, so
-                                    // 00 07 00 06 gives 0x00070006.
-                                    int iPara = (paraAddress[0] << 24) + (paraAddress[1] << 16) + (paraAddress[2] << 8) + paraAddress[3];//地址四位拼在一起
-                                    if (clsMainControl.CurrentValue.ContainsKey(iPara))
+                                    for (int j = 0; j < clsMainControl.ManualReadParaList.Count(); j++)
                                     {
-                                        // "0x" plus eight uppercase digits is the 10-character key
-                                        // btnLoadFromFile_Click accepts. The content is plain
-                                        // ASCII, so this UTF-8 writer and the ANSI reader agree.
-                                        string sParaAddress = "0x" + Convert.ToString(iPara, 16).PadLeft(8, '0').ToUpper();
-                                        string sValue = clsMainControl.CurrentValue[iPara].readByts[0].ToString("X2").PadLeft(2, '0').ToUpper()
-                                                        + clsMainControl.CurrentValue[iPara].readByts[1].ToString("X2").PadLeft(2, '0').ToUpper()
-                                                        + clsMainControl.CurrentValue[iPara].readByts[2].ToString("X2").PadLeft(2, '0').ToUpper()
-                                                        + clsMainControl.CurrentValue[iPara].readByts[3].ToString("X2").PadLeft(2, '0').ToUpper();
+                                        byte[] paraAddress = clsMainControl.ManualReadParaList[j];
+                                        // The four address bytes are joined most significant first, so
+                                        // 00 07 00 06 gives 0x00070006.
+                                        int iPara = (paraAddress[0] << 24) + (paraAddress[1] << 16) + (paraAddress[2] << 8) + paraAddress[3];//地址四位拼在一起
+                                        if (clsMainControl.CurrentValue.ContainsKey(iPara))
+                                        {
+                                            // "0x" plus eight uppercase digits is the 10-character key
+                                            // btnLoadFromFile_Click accepts. The content is plain
+                                            // ASCII, so this UTF-8 writer and the ANSI reader agree.
+                                            string sParaAddress = "0x" + Convert.ToString(iPara, 16).PadLeft(8, '0').ToUpper();
+                                            string sValue = clsMainControl.CurrentValue[iPara].readByts[0].ToString("X2").PadLeft(2, '0').ToUpper()
+                                                            + clsMainControl.CurrentValue[iPara].readByts[1].ToString("X2").PadLeft(2, '0').ToUpper()
+                                                            + clsMainControl.CurrentValue[iPara].readByts[2].ToString("X2").PadLeft(2, '0').ToUpper()
+                                                            + clsMainControl.CurrentValue[iPara].readByts[3].ToString("X2").PadLeft(2, '0').ToUpper();
 
-                                        writer.WriteLine(sParaAddress + "=" + sValue);
+                                            writer.WriteLine(sParaAddress + "=" + sValue);
+                                        }
                                     }
                                 }
-
-                                writer.Close();
                                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.About_Title_SaveSuccess));
                             }
                             catch

@@ -148,10 +148,14 @@ namespace GalmeBex
 		}
 		private void btnStart_Click(object sender, EventArgs e)
 		{
-			// The dialog result is not read, so calibration proceeds whichever way the dialog is
-			// closed.
-			FormPowerCalAlarm formPowerCalAlarm = new FormPowerCalAlarm("校准自动校准不支持MOPA结构，校准过程中会使用10%-100%功率持续出光30-90秒，是否开始校准？");
-			formPowerCalAlarm.ShowDialog();
+			// Only Yes starts the calibration; No or closing the dialog leaves the laser off.
+			using (FormPowerCalAlarm formPowerCalAlarm = new FormPowerCalAlarm("校准自动校准不支持MOPA结构，校准过程中会使用10%-100%功率持续出光30-90秒，是否开始校准？"))
+			{
+				if (formPowerCalAlarm.ShowDialog() != DialogResult.Yes)
+				{
+					return;
+				}
+			}
 			// The worker is created once and never exits. Later clicks only reset the state below.
 			// IsBackground keeps it from holding the process open on exit.
 			if (powerCalThread == null)
@@ -195,7 +199,7 @@ namespace GalmeBex
 			dPowerCorrectionCurrentPAValue = 0.0;
 		}
 		/// <summary>
-		/// State machine polled every 5 ms while bAutoRun is false. Steps: 0 ready check, 1
+		/// State machine polled every 5 ms while bAutoRun is true. Steps: 0 ready check, 1
 		/// zero-current output parameters, 2 light on, 3 measure and adjust, 4 steadiness check, 5
 		/// next power point. Every abort path resets the index, correction and step to 0 and sets
 		/// bPowerCalComplete for the UI timer.
@@ -262,8 +266,7 @@ namespace GalmeBex
 								clsMainControl.InitSetParaDetailList();
 								// Preset to true, so only a result that clears it counts as
 								// failure. Twelve polls of 100 ms allow about 1.2 s. Running out
-								// of polls without a result leaves it true and calibration
-								// continues.
+								// of polls without a result counts as failure too.
 								clsMainControl.bSetParaResultSuccess = true;
 								clsMainControl.setParaResultList.Clear();
 								clsMainControl.InitSetParaResultList();
@@ -283,7 +286,7 @@ namespace GalmeBex
 									Thread.Sleep(100);
 									i++;
 								}
-								if (!clsMainControl.bSetParaResultSuccess)
+								if (!clsMainControl.bSetParaResultSuccess || i == 12)
 								{
 									LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值失败");
 									bAutoRun = false;
@@ -310,10 +313,13 @@ namespace GalmeBex
 						// needs at least 11 entries.
 						string currentPercentText = UIHelper.GetParaValue(currentParaArray[iCalPowerIndex], 48);
 						string realPowerText = UIHelper.GetParaValue(393239, 48);
-						// A failed parse leaves 0. A realPower of 0 gives a large negative
-						// deviation and raises the correction.
+						// A power reading that does not parse ("-" when it was not read) is not
+						// taken as 0: the step stays 3 and reads it again.
 						float.TryParse(currentPercentText, out currentPercent);
-						float.TryParse(realPowerText, out realPower);
+						if (!float.TryParse(realPowerText, out realPower))
+						{
+							break;
+						}
 						// Target is iCalPowerIndex tenths of iMaxPower. With iMaxPower 1000 at
 						// index 3: target 300, and a reading of 290 gives deviation -10.
 						float powerDeviation = realPower - clsMainControl.iMaxPower * iCalPowerIndex / 10f;
@@ -365,7 +371,7 @@ namespace GalmeBex
 									Thread.Sleep(100);
 									j++;
 								}
-								if (!clsMainControl.bSetParaResultSuccess)
+								if (!clsMainControl.bSetParaResultSuccess || j == 12)
 								{
 									LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值失败");
 									bAutoRun = false;
@@ -410,7 +416,7 @@ namespace GalmeBex
 									Thread.Sleep(100);
 									k++;
 								}
-								if (!clsMainControl.bSetParaResultSuccess)
+								if (!clsMainControl.bSetParaResultSuccess || k == 12)
 								{
 									LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>写入功率修正值失败");
 									bAutoRun = false;
@@ -470,8 +476,8 @@ namespace GalmeBex
 							UDPHelper.Send(UIHelper.GetShortMsgByts(SHORT_MSG_TYPE.CHECK_ID));
 							break;
 						}
-						// iPowerSteadyCount is not reset here, so it carries over into the next
-						// point.
+						// Each point counts its own in-band readings.
+						iPowerSteadyCount = 0;
 						iCalPowerIndex++;
 						// Each point starts from its value in setPowerParaArray, and the ±1.0
 						// steps are applied to that value.

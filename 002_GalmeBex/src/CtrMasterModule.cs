@@ -539,17 +539,17 @@ namespace GalmeBex
                     this.tbDewLimit.Text = UIHelper.GetParaValue(393331, 48);
                     this.txtTempStyle.Text = UIHelper.GetParaValue(50, 48);// 0x32
                     int currentPowerType;
-                    // The value read is used directly as the item index. It must be -1 or less
-                    // than the number of power types, because ComboBox.SelectedIndex throws
+                    // The value read is used directly as the item index when it is one of the
+                    // power types, because ComboBox.SelectedIndex throws
                     // ArgumentOutOfRangeException for any other value.
-                    if (int.TryParse(UIHelper.GetParaValue(51, 48), out currentPowerType))// 0x33
+                    if (int.TryParse(UIHelper.GetParaValue(51, 48), out currentPowerType) && currentPowerType >= 0 && currentPowerType < this.cmbPowerType.Items.Count)// 0x33
                     {
                         this.cmbPowerType.SelectedIndex = currentPowerType;
                     }
                     else
                     {
-                        // A value that does not parse clears the selection instead of leaving the
-                        // previous device's type showing.
+                        // A value that does not parse or is no power type clears the selection
+                        // instead of leaving the previous device's type showing.
                         this.cmbPowerType.SelectedIndex = -1;
                     }
                     // "-" means this word was not read. In that case all switches below and the

@@ -35,7 +35,7 @@ namespace GalmeBex
         public static bool bReadParaResultSuccess = false;                //读取参数
         public static bool bSetParaCondition = false;                     //设置参数
         /// <summary>
-        /// The largest number of entries per packet in ReadPara and SetPara.
+        /// The largest number of entries per packet in ReadPara; SetPara uses iMaxSetDataSize.
         /// </summary>
         public static int iMaxDataSize = 50;                              //单次通信最大允许数量
         public static int iMaxSetDataSize = 25;                              //单次通信最大允许数量
@@ -2782,18 +2782,18 @@ namespace GalmeBex
         /// </summary>
         public static void SetPara()
         {
-            // Same batching and inter-packet pause as ReadPara, sized by iMaxDataSize; see the
+            // Same batching and inter-packet pause as ReadPara, sized by iMaxSetDataSize; see the
             // worked example there. Each entry carries an ID plus a four-byte value.
-            for (int i = 0; i < Math.Ceiling((Double)ManualSetParaList.Count() / (Double)iMaxDataSize); i++)
+            for (int i = 0; i < Math.Ceiling((Double)ManualSetParaList.Count() / (Double)iMaxSetDataSize); i++)
             {
                 if (i > 0)
                 {
                     Thread.Sleep(iReadParaTimeDelay);
                 }
                 List<Byte[]> paraList = new List<Byte[]>();
-                for (int j = 0; j < Math.Min(iMaxDataSize, ManualSetParaList.Count() - iMaxDataSize * i); j++)
+                for (int j = 0; j < Math.Min(iMaxSetDataSize, ManualSetParaList.Count() - iMaxSetDataSize * i); j++)
                 {
-                    paraList.Add(ManualSetParaList[j + iMaxDataSize * i]);
+                    paraList.Add(ManualSetParaList[j + iMaxSetDataSize * i]);
                 }
                 Byte[] sendBuff = DataHelper.GetMultiWriteBuff(paraList);
                 // GetMultiWriteBuff packs the ID-plus-value entries of this packet into one

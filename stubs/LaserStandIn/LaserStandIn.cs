@@ -44,6 +44,8 @@ namespace LaserStandIn
         private const int KeyActualPower = 0x60017;
         private const int KeyPowerCorrection = 256;
         private const float RatedPower = 6000f;
+        private const int MaxWriteEntries = 25;
+        private const byte WriteOversize = 0x20;
 
         private static readonly object stateLock = new object();
         private static readonly Dictionary<int, byte[]> parameters = new Dictionary<int, byte[]>();
@@ -144,12 +146,17 @@ namespace LaserStandIn
                     }
                     return read.ToArray();
                 case CmdWrite:
+                    // A write of more entries than the board takes is refused entry by entry.
+                    bool oversize = data.Length / 8 > MaxWriteEntries;
                     List<byte> written = new List<byte>();
                     for (int i = 0; i + 8 <= data.Length; i += 8)
                     {
                         int key = DataHelper.GetInt(data, i);
-                        parameters[key] = data.Skip(i + 4).Take(4).ToArray();
-                        written.AddRange(DataHelper.GetWriteReplyEntry(key, 0x00));
+                        if (!oversize)
+                        {
+                            parameters[key] = data.Skip(i + 4).Take(4).ToArray();
+                        }
+                        written.AddRange(DataHelper.GetWriteReplyEntry(key, oversize ? WriteOversize : (byte)0x00));
                     }
                     return written.ToArray();
                 case CmdReadModel:
