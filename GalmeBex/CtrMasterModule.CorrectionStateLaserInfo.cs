@@ -42,42 +42,42 @@ namespace GalmeBex
             tbPowerCorrectVoltagePer90.ForeColor = Color.Black;
             tbPowerCorrectVoltagePer100.ForeColor = Color.Black;
 
-            // Uses the same id pairs as the set button: the voltage id plus 16 gives the power id
+            // Uses the same id pairs as the set button: the voltage id plus 0x10 gives the power id
             // for the same step.
-            tbPowerCorrectVoltagePer0.Text = UIHelper.GetParaValue(393488, 48);
-            tbPowerCorrectPowerPer0.Text = UIHelper.GetParaValue(393504, 48);
-            tbPowerCorrectVoltagePer10.Text = UIHelper.GetParaValue(393489, 48);
-            tbPowerCorrectPowerPer10.Text = UIHelper.GetParaValue(393505, 48);
-            tbPowerCorrectVoltagePer20.Text = UIHelper.GetParaValue(393490, 48);
-            tbPowerCorrectPowerPer20.Text = UIHelper.GetParaValue(393506, 48);
-            tbPowerCorrectVoltagePer30.Text = UIHelper.GetParaValue(393491, 48);
-            tbPowerCorrectPowerPer30.Text = UIHelper.GetParaValue(393507, 48);
-            tbPowerCorrectVoltagePer40.Text = UIHelper.GetParaValue(393492, 48);
-            tbPowerCorrectPowerPer40.Text = UIHelper.GetParaValue(393508, 48);
-            tbPowerCorrectVoltagePer50.Text = UIHelper.GetParaValue(393493, 48);
-            tbPowerCorrectPowerPer50.Text = UIHelper.GetParaValue(393509, 48);
-            tbPowerCorrectVoltagePer60.Text = UIHelper.GetParaValue(393494, 48);
-            tbPowerCorrectPowerPer60.Text = UIHelper.GetParaValue(393510, 48);
-            tbPowerCorrectVoltagePer70.Text = UIHelper.GetParaValue(393495, 48);
-            tbPowerCorrectPowerPer70.Text = UIHelper.GetParaValue(393511, 48);
-            tbPowerCorrectVoltagePer80.Text = UIHelper.GetParaValue(393496, 48);
-            tbPowerCorrectPowerPer80.Text = UIHelper.GetParaValue(393512, 48);
-            tbPowerCorrectVoltagePer90.Text = UIHelper.GetParaValue(393497, 48);
-            tbPowerCorrectPowerPer90.Text = UIHelper.GetParaValue(393513, 48);
-            tbPowerCorrectVoltagePer100.Text = UIHelper.GetParaValue(393498, 48);
-            tbPowerCorrectPowerPer100.Text = UIHelper.GetParaValue(393514, 48);
+            tbPowerCorrectVoltagePer0.Text = UIHelper.GetParaValue(0x60110, MasterAddress);
+            tbPowerCorrectPowerPer0.Text = UIHelper.GetParaValue(0x60120, MasterAddress);
+            tbPowerCorrectVoltagePer10.Text = UIHelper.GetParaValue(0x60111, MasterAddress);
+            tbPowerCorrectPowerPer10.Text = UIHelper.GetParaValue(0x60121, MasterAddress);
+            tbPowerCorrectVoltagePer20.Text = UIHelper.GetParaValue(0x60112, MasterAddress);
+            tbPowerCorrectPowerPer20.Text = UIHelper.GetParaValue(0x60122, MasterAddress);
+            tbPowerCorrectVoltagePer30.Text = UIHelper.GetParaValue(0x60113, MasterAddress);
+            tbPowerCorrectPowerPer30.Text = UIHelper.GetParaValue(0x60123, MasterAddress);
+            tbPowerCorrectVoltagePer40.Text = UIHelper.GetParaValue(0x60114, MasterAddress);
+            tbPowerCorrectPowerPer40.Text = UIHelper.GetParaValue(0x60124, MasterAddress);
+            tbPowerCorrectVoltagePer50.Text = UIHelper.GetParaValue(0x60115, MasterAddress);
+            tbPowerCorrectPowerPer50.Text = UIHelper.GetParaValue(0x60125, MasterAddress);
+            tbPowerCorrectVoltagePer60.Text = UIHelper.GetParaValue(0x60116, MasterAddress);
+            tbPowerCorrectPowerPer60.Text = UIHelper.GetParaValue(0x60126, MasterAddress);
+            tbPowerCorrectVoltagePer70.Text = UIHelper.GetParaValue(0x60117, MasterAddress);
+            tbPowerCorrectPowerPer70.Text = UIHelper.GetParaValue(0x60127, MasterAddress);
+            tbPowerCorrectVoltagePer80.Text = UIHelper.GetParaValue(0x60118, MasterAddress);
+            tbPowerCorrectPowerPer80.Text = UIHelper.GetParaValue(0x60128, MasterAddress);
+            tbPowerCorrectVoltagePer90.Text = UIHelper.GetParaValue(0x60119, MasterAddress);
+            tbPowerCorrectPowerPer90.Text = UIHelper.GetParaValue(0x60129, MasterAddress);
+            tbPowerCorrectVoltagePer100.Text = UIHelper.GetParaValue(0x6011A, MasterAddress);
+            tbPowerCorrectPowerPer100.Text = UIHelper.GetParaValue(0x6012A, MasterAddress);
 
-            tbCurrentElectricPower0.Text = UIHelper.GetParaValue(256, 48);
-            tbCurrentElectricPower10.Text = UIHelper.GetParaValue(257, 48);
-            tbCurrentElectricPower20.Text = UIHelper.GetParaValue(258, 48);
-            tbCurrentElectricPower30.Text = UIHelper.GetParaValue(259, 48);
-            tbCurrentElectricPower40.Text = UIHelper.GetParaValue(260, 48);
-            tbCurrentElectricPower50.Text = UIHelper.GetParaValue(261, 48);
-            tbCurrentElectricPower60.Text = UIHelper.GetParaValue(262, 48);
-            tbCurrentElectricPower70.Text = UIHelper.GetParaValue(263, 48);
-            tbCurrentElectricPower80.Text = UIHelper.GetParaValue(264, 48);
-            tbCurrentElectricPower90.Text = UIHelper.GetParaValue(265, 48);
-            tbCurrentElectricPower100.Text = UIHelper.GetParaValue(266, 48);
+            tbCurrentElectricPower0.Text = UIHelper.GetParaValue(256, MasterAddress);
+            tbCurrentElectricPower10.Text = UIHelper.GetParaValue(257, MasterAddress);
+            tbCurrentElectricPower20.Text = UIHelper.GetParaValue(258, MasterAddress);
+            tbCurrentElectricPower30.Text = UIHelper.GetParaValue(259, MasterAddress);
+            tbCurrentElectricPower40.Text = UIHelper.GetParaValue(260, MasterAddress);
+            tbCurrentElectricPower50.Text = UIHelper.GetParaValue(261, MasterAddress);
+            tbCurrentElectricPower60.Text = UIHelper.GetParaValue(262, MasterAddress);
+            tbCurrentElectricPower70.Text = UIHelper.GetParaValue(263, MasterAddress);
+            tbCurrentElectricPower80.Text = UIHelper.GetParaValue(264, MasterAddress);
+            tbCurrentElectricPower90.Text = UIHelper.GetParaValue(265, MasterAddress);
+            tbCurrentElectricPower100.Text = UIHelper.GetParaValue(266, MasterAddress);
         }
 
         private void btnSetCorrectionPara_Click(object sender, EventArgs e)
@@ -88,44 +88,44 @@ namespace GalmeBex
             // Cleared first so entries from an earlier click are not mixed into this submission.
             clsMainControl.ManualSetParaList.Clear();
 
-            // Voltage ids 393488–393498 and power ids 393504–393514 run one per 10 % step, with
-            // the power id always 16 above its voltage id. Current ids 256–266 follow the same
+            // Voltage ids 0x60110–0x6011A and power ids 0x60120–0x6012A run one per 10 % step, with
+            // the power id always 0x10 above its voltage id. Current ids 256–266 follow the same
             // steps.
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer0, 48, 393488);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer10, 48, 393489);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer20, 48, 393490);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer30, 48, 393491);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer40, 48, 393492);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer50, 48, 393493);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer60, 48, 393494);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer70, 48, 393495);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer80, 48, 393496);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer90, 48, 393497);
-            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer100, 48, 393498);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer0, MasterAddress, 0x60110);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer10, MasterAddress, 0x60111);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer20, MasterAddress, 0x60112);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer30, MasterAddress, 0x60113);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer40, MasterAddress, 0x60114);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer50, MasterAddress, 0x60115);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer60, MasterAddress, 0x60116);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer70, MasterAddress, 0x60117);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer80, MasterAddress, 0x60118);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer90, MasterAddress, 0x60119);
+            UIHelper.SetTextBoxPara(tbPowerCorrectVoltagePer100, MasterAddress, 0x6011A);
 
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer0, 48, 393504);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer10, 48, 393505);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer20, 48, 393506);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer30, 48, 393507);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer40, 48, 393508);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer50, 48, 393509);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer60, 48, 393510);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer70, 48, 393511);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer80, 48, 393512);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer90, 48, 393513);
-            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer100, 48, 393514);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer0, MasterAddress, 0x60120);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer10, MasterAddress, 0x60121);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer20, MasterAddress, 0x60122);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer30, MasterAddress, 0x60123);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer40, MasterAddress, 0x60124);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer50, MasterAddress, 0x60125);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer60, MasterAddress, 0x60126);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer70, MasterAddress, 0x60127);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer80, MasterAddress, 0x60128);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer90, MasterAddress, 0x60129);
+            UIHelper.SetTextBoxPara(tbPowerCorrectPowerPer100, MasterAddress, 0x6012A);
 
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower0, 48, 256);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower10, 48, 257);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower20, 48, 258);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower30, 48, 259);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower40, 48, 260);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower50, 48, 261);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower60, 48, 262);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower70, 48, 263);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower80, 48, 264);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower90, 48, 265);
-            UIHelper.SetTextBoxPara(tbCurrentElectricPower100, 48, 266);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower0, MasterAddress, 256);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower10, MasterAddress, 257);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower20, MasterAddress, 258);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower30, MasterAddress, 259);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower40, MasterAddress, 260);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower50, MasterAddress, 261);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower60, MasterAddress, 262);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower70, MasterAddress, 263);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower80, MasterAddress, 264);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower90, MasterAddress, 265);
+            UIHelper.SetTextBoxPara(tbCurrentElectricPower100, MasterAddress, 266);
 
             if(clsMainControl.bSetParaCondition)
             {
@@ -169,7 +169,7 @@ namespace GalmeBex
             {
                 byte[] btemp = clsMainControl.ManualReadParaList[i];
                 // Builds the id big-endian from the first four bytes, e.g. 00 06 00 1B gives
-                // 0x0006001B = 393243. Each entry needs at least four bytes. A first byte of 128
+                // 0x6001B. Each entry needs at least four bytes. A first byte of 128
                 // or more overflows int and, unchecked, the id comes out negative.
                 int controlID = btemp[0] * 16777216 + btemp[1] * 65536 + btemp[2] * 256 + btemp[3];
                 // Only ids already in CurrentValue get their timestamps reset and a "-"
@@ -342,27 +342,27 @@ namespace GalmeBex
             // indicators share a bit and so show the same state: bit 0 for the two AC/DC boxes, 8
             // for DCDC and high-reflex, 15 for the two high-reflection boxes, and 4–7 for the
             // light and scattered-light boxes.
-            UIHelper.SetPicBoxState(pbRegistrationCodeExpired, 48, 0x_0007_0080, 20, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbLaserRegistrationCodeExpired, 48, 0x_0007_0080, 22, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbEmissionAlarm, 48, 0x_0007_0080, 12, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbPowerAlarm, 48, 0x_0007_0080, 14, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbTempHigh, 48, 0x_0007_0081, 1, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbTempLow, 48, 0x_0007_0081, 24, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbMoreAlarm, 48, 0x_0007_0081, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbACDC, 48, 0x_0007_0080, 0, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbDCDCAlarm, 48, 0x_0007_0080, 8, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbHighRef, 48, 0x_0007_0080, 15, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbLight1, 48, 0x_0007_0080, 4, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbLight2, 48, 0x_0007_0080, 5, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbLight3, 48, 0x_0007_0080, 6, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbLight4, 48, 0x_0007_0080, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbDewAlarm, 48, 0x_0007_0080, 23, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbRegistrationCodeExpired, MasterAddress, 0x70080, 20, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLaserRegistrationCodeExpired, MasterAddress, 0x70080, 22, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbEmissionAlarm, MasterAddress, 0x70080, 12, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbPowerAlarm, MasterAddress, 0x70080, 14, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbTempHigh, MasterAddress, 0x70081, 1, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbTempLow, MasterAddress, 0x70081, 24, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbMoreAlarm, MasterAddress, 0x70081, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbACDC, MasterAddress, 0x70080, 0, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbDCDCAlarm, MasterAddress, 0x70080, 8, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbHighRef, MasterAddress, 0x70080, 15, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLight1, MasterAddress, 0x70080, 4, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLight2, MasterAddress, 0x70080, 5, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLight3, MasterAddress, 0x70080, 6, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbLight4, MasterAddress, 0x70080, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbDewAlarm, MasterAddress, 0x70080, 23, System.Drawing.Color.Gray, System.Drawing.Color.Red);
 
-            lblPowerBaseline.Text = UIHelper.GetParaValue(0x_0006_001B, 48);
-            lblPowerV.Text = UIHelper.GetParaValue(0x_0006_0015, 48);
+            lblPowerBaseline.Text = UIHelper.GetParaValue(0x6001B, MasterAddress);
+            lblPowerV.Text = UIHelper.GetParaValue(0x60015, MasterAddress);
 
-            UIHelper.SetPicBoxState(pbACDCAlarm, 48, 0x_0007_0080, 0, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbHighReflex, 48, 0x_0007_0080, 8, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbACDCAlarm, MasterAddress, 0x70080, 0, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbHighReflex, MasterAddress, 0x70080, 8, System.Drawing.Color.Gray, System.Drawing.Color.Red);
 
             // These labels follow each button's Checked state, which myBtn_Click flips on click.
             // They do not depend on any value read from the device.
@@ -399,28 +399,28 @@ namespace GalmeBex
                 lblDCDCOpen.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Open_Low);
             }
 
-            lblTemp1.Text = UIHelper.GetParaValue(0x_0006_0090, 48);
-            lblTemp2.Text = UIHelper.GetParaValue(0x_0006_0091, 48);
-            lblTemp3.Text = UIHelper.GetParaValue(0x_0006_0092, 48);
-            lblTemp4.Text = UIHelper.GetParaValue(0x_0006_0093, 48);
-            lblTemp5.Text = UIHelper.GetParaValue(0x_0006_00A0, 48);
-            lblScatteredLight1.Text = UIHelper.GetParaValue(0x_0006_0020, 48);
-            lblScatteredLight2.Text = UIHelper.GetParaValue(0x_0006_0021, 48);
-            lblScatteredLight3.Text = UIHelper.GetParaValue(0x_0006_0022, 48);
-            lblScatteredLight4.Text = UIHelper.GetParaValue(0x_0006_0023, 48);
-            lblHighReflexDetect1.Text = UIHelper.GetParaValue(0x_0006_0030, 48);
-            lblBaseline.Text = UIHelper.GetParaValue(0x_0006_001A, 48);
+            lblTemp1.Text = UIHelper.GetParaValue(0x60090, MasterAddress);
+            lblTemp2.Text = UIHelper.GetParaValue(0x60091, MasterAddress);
+            lblTemp3.Text = UIHelper.GetParaValue(0x60092, MasterAddress);
+            lblTemp4.Text = UIHelper.GetParaValue(0x60093, MasterAddress);
+            lblTemp5.Text = UIHelper.GetParaValue(0x600A0, MasterAddress);
+            lblScatteredLight1.Text = UIHelper.GetParaValue(0x60020, MasterAddress);
+            lblScatteredLight2.Text = UIHelper.GetParaValue(0x60021, MasterAddress);
+            lblScatteredLight3.Text = UIHelper.GetParaValue(0x60022, MasterAddress);
+            lblScatteredLight4.Text = UIHelper.GetParaValue(0x60023, MasterAddress);
+            lblHighReflexDetect1.Text = UIHelper.GetParaValue(0x60030, MasterAddress);
+            lblBaseline.Text = UIHelper.GetParaValue(0x6001A, MasterAddress);
 
-            UIHelper.SetPicBoxState(pbAlarmHighReflexMonitor1, 48, 0x_0007_0080, 15, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbAlarmScatteredLight1, 48, 0x_0007_0080, 4, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbAlarmScatteredLight2, 48, 0x_0007_0080, 5, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbAlarmScatteredLight3, 48, 0x_0007_0080, 6, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-            UIHelper.SetPicBoxState(pbAlarmScatteredLight4, 48, 0x_0007_0080, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmHighReflexMonitor1, MasterAddress, 0x70080, 15, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmScatteredLight1, MasterAddress, 0x70080, 4, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmScatteredLight2, MasterAddress, 0x70080, 5, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmScatteredLight3, MasterAddress, 0x70080, 6, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+            UIHelper.SetPicBoxState(pbAlarmScatteredLight4, MasterAddress, 0x70080, 7, System.Drawing.Color.Gray, System.Drawing.Color.Red);
 
-            lblLPV.Text = UIHelper.GetParaValue(0x_0006_00A5, 48);
+            lblLPV.Text = UIHelper.GetParaValue(0x600A5, MasterAddress);
 
-            int iPowerOnSecond = UIHelper.GetNumParaValue(0x_0004_009E, 48);
-            int iEmissionOnSecond = UIHelper.GetNumParaValue(0x_0004_009F, 48);
+            int iPowerOnSecond = UIHelper.GetNumParaValue(0x4009E, MasterAddress);
+            int iEmissionOnSecond = UIHelper.GetNumParaValue(0x4009F, MasterAddress);
 
             // Converts seconds to hh:mm:ss, e.g. 3725 → 01:02:05. Hours do not wrap at 24, and
             // PadLeft only sets a minimum width, so 360000 s shows as 100:00:00.
@@ -638,8 +638,8 @@ namespace GalmeBex
 
         private void btnReadTime_Click(object sender, EventArgs e)
         {
-            int iPowerOnSecond = UIHelper.GetNumParaValue(0x_0004_009C, 48);
-            int iEmissionOnSecond = UIHelper.GetNumParaValue(0x_0004_009D, 48);
+            int iPowerOnSecond = UIHelper.GetNumParaValue(0x4009C, MasterAddress);
+            int iEmissionOnSecond = UIHelper.GetNumParaValue(0x4009D, MasterAddress);
 
             // The same split as the status display, but into separate boxes, so the values can be
             // edited and sent back with the set button.
@@ -702,7 +702,7 @@ namespace GalmeBex
                 clsMainControl.bReadParaResultSuccess = true;
                 // A fresh list holding just the serial-number id replaces any earlier read list.
                 clsMainControl.ManualReadParaList = new List<byte[]>();
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(48, 0x0004000F));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x4000F));
                 // GetCmd is expected to build SendStr from the list set just above, so it has to
                 // come after that list is filled.
                 clsMainControl.GetCmd(false);
@@ -719,7 +719,7 @@ namespace GalmeBex
                 {
                     if (clsMainControl.bReadParaResultSuccess)
                     {
-                        txtSN.Text =UIHelper.GetParaValue(0x0004000F, 48);
+                        txtSN.Text =UIHelper.GetParaValue(0x4000F, MasterAddress);
                         MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadSuccess));
                         break;
                     }

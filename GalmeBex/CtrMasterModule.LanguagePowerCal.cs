@@ -19,40 +19,40 @@ namespace GalmeBex
 			tabItem_SystemPara.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_System);
 			label31.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_MonitorEnable);
 			label32.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_State);
-			lblAlarmRegistrationCodeExpired.Text = UIHelper.GetBitParaName(458880, 48, 20);
-			label29.Text = UIHelper.GetBitParaName(458881, 48, 7);
-			label34.Text = UIHelper.GetBitParaName(458880, 48, 4);
+			lblAlarmRegistrationCodeExpired.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 20);
+			label29.Text = UIHelper.GetBitParaName(0x70081, MasterAddress, 7);
+			label34.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 4);
 			lblAlarmLaserRegistrationCodeExpired.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_LaserRegistrationCodeExpired);
-			label36.Text = UIHelper.GetBitParaName(458881, 48, 24);
-			label35.Text = UIHelper.GetBitParaName(458880, 48, 5);
-			lblAlarmRTCFailure.Text = UIHelper.GetBitParaName(458880, 48, 12);
-			label33.Text = UIHelper.GetBitParaName(458880, 48, 0);
-			label37.Text = UIHelper.GetBitParaName(458880, 48, 6);
-			lblAlarmOpticalException.Text = UIHelper.GetBitParaName(458880, 48, 14);
-			label28.Text = UIHelper.GetBitParaName(458880, 48, 8);
-			label40.Text = UIHelper.GetBitParaName(458880, 48, 7);
-			label145.Text = UIHelper.GetBitParaName(458881, 48, 1);
-			label30.Text = UIHelper.GetBitParaName(458880, 48, 15);
-			lblDewAlarm.Text = UIHelper.GetBitParaName(458880, 48, 23);
-			label7.Text = UIHelper.GetParaName(11, 48);
-			label9.Text = UIHelper.GetParaName(4, 48);
-			label6.Text = UIHelper.GetParaName(12, 48);
-			label6.Text = UIHelper.GetParaName(12, 48);
-			lblTitleLaserPower.Text = UIHelper.GetParaName(262166, 48);
-			label5.Text = UIHelper.GetParaName(1, 48);
-			label14.Text = UIHelper.GetParaName(393243, 48);
-			label4.Text = UIHelper.GetParaName(393223, 48);
-			label8.Text = UIHelper.GetParaName(393237, 48);
-			label3.Text = UIHelper.GetParaName(393229, 48);
-			label10.Text = UIHelper.GetParaName(50, 48);
-			label2.Text = UIHelper.GetParaName(393230, 48);
-			label11.Text = UIHelper.GetParaName(51, 48);
-			label21.Text = UIHelper.GetBitParaName(458758, 48, 23);
-			label24.Text = UIHelper.GetBitParaName(458758, 48, 0);
-			label25.Text = UIHelper.GetBitParaName(458758, 48, 1);
-			lblDewLimit.Text = UIHelper.GetParaName(393331, 48);
-			lblAuto.Text = UIHelper.GetBitParaName(458758, 48, 25);
-			lblTempProtect.Text = UIHelper.GetBitParaName(458758, 48, 24);
+			label36.Text = UIHelper.GetBitParaName(0x70081, MasterAddress, 24);
+			label35.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 5);
+			lblAlarmRTCFailure.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 12);
+			label33.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 0);
+			label37.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 6);
+			lblAlarmOpticalException.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 14);
+			label28.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 8);
+			label40.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 7);
+			label145.Text = UIHelper.GetBitParaName(0x70081, MasterAddress, 1);
+			label30.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 15);
+			lblDewAlarm.Text = UIHelper.GetBitParaName(0x70080, MasterAddress, 23);
+			label7.Text = UIHelper.GetParaName(11, MasterAddress);
+			label9.Text = UIHelper.GetParaName(4, MasterAddress);
+			label6.Text = UIHelper.GetParaName(12, MasterAddress);
+			label6.Text = UIHelper.GetParaName(12, MasterAddress);
+			lblTitleLaserPower.Text = UIHelper.GetParaName(0x40016, MasterAddress);
+			label5.Text = UIHelper.GetParaName(1, MasterAddress);
+			label14.Text = UIHelper.GetParaName(0x6001B, MasterAddress);
+			label4.Text = UIHelper.GetParaName(0x60007, MasterAddress);
+			label8.Text = UIHelper.GetParaName(0x60015, MasterAddress);
+			label3.Text = UIHelper.GetParaName(0x6000D, MasterAddress);
+			label10.Text = UIHelper.GetParaName(50, MasterAddress);
+			label2.Text = UIHelper.GetParaName(0x6000E, MasterAddress);
+			label11.Text = UIHelper.GetParaName(51, MasterAddress);
+			label21.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 23);
+			label24.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 0);
+			label25.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 1);
+			lblDewLimit.Text = UIHelper.GetParaName(0x60073, MasterAddress);
+			lblAuto.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 25);
+			lblTempProtect.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 24);
 			btnStart.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Start);
 			btnStop.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Stop);
 			label23.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_MonitorEnable);
@@ -88,8 +88,8 @@ namespace GalmeBex
 			label99.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_DurationTime);
 			label103.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_alarm);
 			label54.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_alarm);
-			label13.Text = UIHelper.GetParaName(24, 48);
-			label19.Text = UIHelper.GetParaName(25, 48);
+			label13.Text = UIHelper.GetParaName(24, MasterAddress);
+			label19.Text = UIHelper.GetParaName(25, MasterAddress);
 			label27.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Referencevoltage);
 			btnReadLight.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Read);
 			btnSetLight.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_Set);
@@ -213,7 +213,7 @@ namespace GalmeBex
 					switch (iStepPowerCal)
 					{
 					case 0:
-						if (!UIHelper.GetBitState(458881, 48, 19, false, true))
+						if (!UIHelper.GetBitState(0x70081, MasterAddress, 19, false, true))
 						{
 							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>校准失败，激光器未准备就绪");
 							bAutoRun = false;
@@ -258,7 +258,7 @@ namespace GalmeBex
 						{
 							clsMainControl.bSetParaCondition = true;
 							clsMainControl.ManualSetParaList.Clear();
-							UIHelper.SetValuePara(0.0, 48, 256);
+							UIHelper.SetValuePara(0.0, MasterAddress, 256);
 							// If this flag is false after SetValuePara, nothing is written and the
 							// step continues as if the write succeeded.
 							if (clsMainControl.bSetParaCondition)
@@ -311,8 +311,8 @@ namespace GalmeBex
 						float realPower = 0f;
 						// currentParaArray and setPowerParaArray are indexed up to 10, so each
 						// needs at least 11 entries.
-						string currentPercentText = UIHelper.GetParaValue(currentParaArray[iCalPowerIndex], 48);
-						string realPowerText = UIHelper.GetParaValue(393239, 48);
+						string currentPercentText = UIHelper.GetParaValue(currentParaArray[iCalPowerIndex], MasterAddress);
+						string realPowerText = UIHelper.GetParaValue(0x60017, MasterAddress);
 						// A power reading that does not parse ("-" when it was not read) is not
 						// taken as 0: the step stays 3 and reads it again.
 						float.TryParse(currentPercentText, out currentPercent);
@@ -348,7 +348,7 @@ namespace GalmeBex
 							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>设定当前修正系数=" + raisedCorrection.ToString());
 							clsMainControl.bSetParaCondition = true;
 							clsMainControl.ManualSetParaList.Clear();
-							UIHelper.SetValuePara((double)raisedCorrection, 48, currentParaArray[iCalPowerIndex]);
+							UIHelper.SetValuePara((double)raisedCorrection, MasterAddress, currentParaArray[iCalPowerIndex]);
 							// The working value is updated before the write result is known. On
 							// failure it is reset to 0 anyway.
 							dPowerCorrectionCurrentPAValue = (double)raisedCorrection;
@@ -395,7 +395,7 @@ namespace GalmeBex
 							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>设定当前修正系数=" + loweredCorrection.ToString());
 							clsMainControl.bSetParaCondition = true;
 							clsMainControl.ManualSetParaList.Clear();
-							UIHelper.SetValuePara((double)loweredCorrection, 48, currentParaArray[iCalPowerIndex]);
+							UIHelper.SetValuePara((double)loweredCorrection, MasterAddress, currentParaArray[iCalPowerIndex]);
 							dPowerCorrectionCurrentPAValue = (double)loweredCorrection;
 							if (clsMainControl.bSetParaCondition)
 							{

@@ -20,7 +20,7 @@ namespace GalmeBex
         /// touches only its own group of bits. Every bit number used in a SetBitPara call must
         /// match the one used in the matching SetMyBtnState or GetBitState call.
         /// </summary>
-        private const int ParaSourceSaveCode = 458758;
+        private const int ParaSourceSaveCode = 0x70006;
 
         private void btnSetParam_Click(object sender, EventArgs e)
         {
@@ -64,18 +64,18 @@ namespace GalmeBex
                     // this button.
                     clsMainControl.ManualSetParaList.Clear();
                     UIHelper.SetTextBoxPara(txtRedAdjust, MasterAddress, 1);
-                    UIHelper.SetTextBoxPara(txtGivenVoltage, MasterAddress, 393223);
+                    UIHelper.SetTextBoxPara(txtGivenVoltage, MasterAddress, 0x60007);
                     UIHelper.SetTextBoxPara(txtPowerProtectGain, MasterAddress, 11);
                     UIHelper.SetTextBoxPara(txtPowerProtectVrefGain, MasterAddress, 12);
-                    UIHelper.SetTextBoxPara(txtBIASLaserAlarm, MasterAddress, 393229);
-                    UIHelper.SetTextBoxPara(txtBIASLaserPowerAlarm, MasterAddress, 393230);
+                    UIHelper.SetTextBoxPara(txtBIASLaserAlarm, MasterAddress, 0x6000D);
+                    UIHelper.SetTextBoxPara(txtBIASLaserPowerAlarm, MasterAddress, 0x6000E);
                     UIHelper.SetTextBoxPara(txtThresholdCurrent, MasterAddress, 4);
-                    UIHelper.SetTextBoxPara(tbLaserPower, MasterAddress, 262166);
+                    UIHelper.SetTextBoxPara(tbLaserPower, MasterAddress, 0x40016);
                     // The dew limit is written only when its box is visible. The read list in
                     // InitManualReadStateList uses the same test, so the two lists stay in step.
                     if (tbDewLimit.Visible)
                     {
-                        UIHelper.SetTextBoxPara(tbDewLimit, MasterAddress, 393331);
+                        UIHelper.SetTextBoxPara(tbDewLimit, MasterAddress, 0x60073);
                     }
                     UIHelper.SetTextBoxPara(txtTempStyle, MasterAddress, 50);
                     UIHelper.SetComBoxPara(cmbPowerType, MasterAddress, 51);
@@ -134,18 +134,18 @@ namespace GalmeBex
                 // ShowReadBasicResult, including the two guide laser type bits.
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, ParaSourceSaveCode));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 4));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393223));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60007));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 11));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 12));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393229));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393230));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 262166));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x6000D));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x6000E));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x40016));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 50));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 51));
                 // Same visibility test as the dew limit write in btnSetParam_Click.
                 if (tbDewLimit.Visible)
                 {
-                    clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393331));
+                    clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60073));
                 }
             }
         }
@@ -153,14 +153,14 @@ namespace GalmeBex
         private void ShowReadBasicResult()
         {
             txtRedAdjust.Text = UIHelper.GetParaValue(1, MasterAddress);
-            txtGivenVoltage.Text = UIHelper.GetParaValue(393223, MasterAddress);
+            txtGivenVoltage.Text = UIHelper.GetParaValue(0x60007, MasterAddress);
             txtPowerProtectGain.Text = UIHelper.GetParaValue(11, MasterAddress);
             txtPowerProtectVrefGain.Text = UIHelper.GetParaValue(12, MasterAddress);
-            txtBIASLaserAlarm.Text = UIHelper.GetParaValue(393229, MasterAddress);
-            txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue(393230, MasterAddress);
+            txtBIASLaserAlarm.Text = UIHelper.GetParaValue(0x6000D, MasterAddress);
+            txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue(0x6000E, MasterAddress);
             txtThresholdCurrent.Text = UIHelper.GetParaValue(4, MasterAddress);
-            tbLaserPower.Text = UIHelper.GetParaValue(262166, MasterAddress);
-            tbDewLimit.Text = UIHelper.GetParaValue(393331, MasterAddress);
+            tbLaserPower.Text = UIHelper.GetParaValue(0x40016, MasterAddress);
+            tbDewLimit.Text = UIHelper.GetParaValue(0x60073, MasterAddress);
             txtTempStyle.Text = UIHelper.GetParaValue(50, MasterAddress);
             int nPowerType;
             // Text that does not parse as an integer, or a number that is no power type, clears
@@ -451,19 +451,19 @@ namespace GalmeBex
             UIHelper.SetMyBtnState(myBtnTemp4, MasterAddress, ParaSourceSaveCode, 21);
             UIHelper.SetMyBtnState(myBtnTemp5, MasterAddress, ParaSourceSaveCode, 22);
             UIHelper.SetMyBtnState(myBtnInterlock, MasterAddress, ParaSourceSaveCode, 17);
-            // High limits use codes 393392 to 393396 and low limits use 393397 to 393401. Sensor n
-            // maps to the nth code of each run, for example sensor 3 uses 393394 for the high
-            // limit and 393399 for the low limit.
-            txtHighTemp1.Text = UIHelper.GetParaValue(393392, MasterAddress);
-            txtHighTemp2.Text = UIHelper.GetParaValue(393393, MasterAddress);
-            txtHighTemp3.Text = UIHelper.GetParaValue(393394, MasterAddress);
-            txtHighTemp4.Text = UIHelper.GetParaValue(393395, MasterAddress);
-            txtHighTemp5.Text = UIHelper.GetParaValue(393396, MasterAddress);
-            txtLowTemp1.Text = UIHelper.GetParaValue(393397, MasterAddress);
-            txtLowTemp2.Text = UIHelper.GetParaValue(393398, MasterAddress);
-            txtLowTemp3.Text = UIHelper.GetParaValue(393399, MasterAddress);
-            txtLowTemp4.Text = UIHelper.GetParaValue(393400, MasterAddress);
-            txtLowTemp5.Text = UIHelper.GetParaValue(393401, MasterAddress);
+            // High limits use codes 0x600B0 to 0x600B4 and low limits use 0x600B5 to 0x600B9.
+            // Sensor n maps to the nth code of each run, for example sensor 3 uses 0x600B2 for
+            // the high limit and 0x600B7 for the low limit.
+            txtHighTemp1.Text = UIHelper.GetParaValue(0x600B0, MasterAddress);
+            txtHighTemp2.Text = UIHelper.GetParaValue(0x600B1, MasterAddress);
+            txtHighTemp3.Text = UIHelper.GetParaValue(0x600B2, MasterAddress);
+            txtHighTemp4.Text = UIHelper.GetParaValue(0x600B3, MasterAddress);
+            txtHighTemp5.Text = UIHelper.GetParaValue(0x600B4, MasterAddress);
+            txtLowTemp1.Text = UIHelper.GetParaValue(0x600B5, MasterAddress);
+            txtLowTemp2.Text = UIHelper.GetParaValue(0x600B6, MasterAddress);
+            txtLowTemp3.Text = UIHelper.GetParaValue(0x600B7, MasterAddress);
+            txtLowTemp4.Text = UIHelper.GetParaValue(0x600B8, MasterAddress);
+            txtLowTemp5.Text = UIHelper.GetParaValue(0x600B9, MasterAddress);
         }
 
         private void InitReadTempParaList()
@@ -474,16 +474,16 @@ namespace GalmeBex
                 // The flag parameter is read along with the ten limits so that the sensor and
                 // interlock switches refresh together with them.
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, ParaSourceSaveCode));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393392));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393393));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393394));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393395));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393396));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393397));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393398));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393399));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393400));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393401));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B0));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B1));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B2));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B3));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B4));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B5));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B6));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B7));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B8));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B9));
             }
         }
 
@@ -499,16 +499,16 @@ namespace GalmeBex
             UIHelper.SetBitPara(myBtnInterlock.Checked, MasterAddress, ParaSourceSaveCode, 17);
             // The codes and their order must match InitReadTempParaList and ShowReadTemprResult,
             // so that a limit written here comes back in the same box.
-            UIHelper.SetTextBoxPara(txtHighTemp1, MasterAddress, 393392);
-            UIHelper.SetTextBoxPara(txtHighTemp2, MasterAddress, 393393);
-            UIHelper.SetTextBoxPara(txtHighTemp3, MasterAddress, 393394);
-            UIHelper.SetTextBoxPara(txtHighTemp4, MasterAddress, 393395);
-            UIHelper.SetTextBoxPara(txtHighTemp5, MasterAddress, 393396);
-            UIHelper.SetTextBoxPara(txtLowTemp1, MasterAddress, 393397);
-            UIHelper.SetTextBoxPara(txtLowTemp2, MasterAddress, 393398);
-            UIHelper.SetTextBoxPara(txtLowTemp3, MasterAddress, 393399);
-            UIHelper.SetTextBoxPara(txtLowTemp4, MasterAddress, 393400);
-            UIHelper.SetTextBoxPara(txtLowTemp5, MasterAddress, 393401);
+            UIHelper.SetTextBoxPara(txtHighTemp1, MasterAddress, 0x600B0);
+            UIHelper.SetTextBoxPara(txtHighTemp2, MasterAddress, 0x600B1);
+            UIHelper.SetTextBoxPara(txtHighTemp3, MasterAddress, 0x600B2);
+            UIHelper.SetTextBoxPara(txtHighTemp4, MasterAddress, 0x600B3);
+            UIHelper.SetTextBoxPara(txtHighTemp5, MasterAddress, 0x600B4);
+            UIHelper.SetTextBoxPara(txtLowTemp1, MasterAddress, 0x600B5);
+            UIHelper.SetTextBoxPara(txtLowTemp2, MasterAddress, 0x600B6);
+            UIHelper.SetTextBoxPara(txtLowTemp3, MasterAddress, 0x600B7);
+            UIHelper.SetTextBoxPara(txtLowTemp4, MasterAddress, 0x600B8);
+            UIHelper.SetTextBoxPara(txtLowTemp5, MasterAddress, 0x600B9);
             if (clsMainControl.bSetParaCondition)
             {
                 clsMainControl.InitSetParaDetailList();
@@ -570,8 +570,8 @@ namespace GalmeBex
             if (clsMainControl.ParamList.Count > 0)
             {
                 clsMainControl.ManualReadParaList = new List<byte[]>();
-                // The correction set is three runs of 11 codes: 256 to 266, 393488 to 393498 and
-                // 393504 to 393514, which gives 33 reads in one request.
+                // The correction set is three runs of 11 codes: 256 to 266, 0x60110 to 0x6011A and
+                // 0x60120 to 0x6012A, which gives 33 reads in one request.
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 256));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 257));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 258));
@@ -583,28 +583,28 @@ namespace GalmeBex
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 264));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 265));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 266));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393488));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393489));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393490));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393491));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393492));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393493));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393494));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393495));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393496));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393497));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393498));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393504));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393505));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393506));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393507));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393508));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393509));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393510));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393511));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393512));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393513));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 393514));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60110));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60111));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60112));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60113));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60114));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60115));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60116));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60117));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60118));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60119));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x6011A));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60120));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60121));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60122));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60123));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60124));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60125));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60126));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60127));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60128));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60129));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x6012A));
             }
         }
     }

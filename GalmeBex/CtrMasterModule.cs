@@ -523,26 +523,21 @@ namespace GalmeBex
             {
                 if (clsMainControl.readParaResultList[i].result == "Success")
                 {
-                    // The first argument is the parameter id and 48 is passed for every read on
-                    // this tab. The larger ids are easier to read in hex: 393223 is 0x60007.
-                    this.txtRedAdjust.Text = UIHelper.GetParaValue(1, 48);
-                    this.txtGivenVoltage.Text = UIHelper.GetParaValue(393223, 48);
-                    this.txtPowerProtectGain.Text = UIHelper.GetParaValue(11, 48);
-                    this.txtPowerProtectVrefGain.Text = UIHelper.GetParaValue(12, 48);
-                    // 393229 is 0x6000D and 393230 is 0x6000E.
-                    this.txtBIASLaserAlarm.Text = UIHelper.GetParaValue(393229, 48);
-                    this.txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue(393230, 48);
-                    this.txtThresholdCurrent.Text = UIHelper.GetParaValue(4, 48);
-                    // 262166 is 0x40016.
-                    this.tbLaserPower.Text = UIHelper.GetParaValue(262166, 48);
-                    // 393331 is 0x60073.
-                    this.tbDewLimit.Text = UIHelper.GetParaValue(393331, 48);
-                    this.txtTempStyle.Text = UIHelper.GetParaValue(50, 48);// 0x32
+                    this.txtRedAdjust.Text = UIHelper.GetParaValue(1, MasterAddress);
+                    this.txtGivenVoltage.Text = UIHelper.GetParaValue(0x60007, MasterAddress);
+                    this.txtPowerProtectGain.Text = UIHelper.GetParaValue(11, MasterAddress);
+                    this.txtPowerProtectVrefGain.Text = UIHelper.GetParaValue(12, MasterAddress);
+                    this.txtBIASLaserAlarm.Text = UIHelper.GetParaValue(0x6000D, MasterAddress);
+                    this.txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue(0x6000E, MasterAddress);
+                    this.txtThresholdCurrent.Text = UIHelper.GetParaValue(4, MasterAddress);
+                    this.tbLaserPower.Text = UIHelper.GetParaValue(0x40016, MasterAddress);
+                    this.tbDewLimit.Text = UIHelper.GetParaValue(0x60073, MasterAddress);
+                    this.txtTempStyle.Text = UIHelper.GetParaValue(50, MasterAddress);
                     int currentPowerType;
                     // The value read is used directly as the item index when it is one of the
                     // power types, because ComboBox.SelectedIndex throws
                     // ArgumentOutOfRangeException for any other value.
-                    if (int.TryParse(UIHelper.GetParaValue(51, 48), out currentPowerType) && currentPowerType >= 0 && currentPowerType < this.cmbPowerType.Items.Count)// 0x33
+                    if (int.TryParse(UIHelper.GetParaValue(51, MasterAddress), out currentPowerType) && currentPowerType >= 0 && currentPowerType < this.cmbPowerType.Items.Count)
                     {
                         this.cmbPowerType.SelectedIndex = currentPowerType;
                     }
@@ -554,21 +549,21 @@ namespace GalmeBex
                     }
                     // "-" means this word was not read. In that case all switches below and the
                     // guide laser type keep whatever they showed before.
-                    if (UIHelper.GetParaValue(458758, 48) != "-")// 0x70006
+                    if (UIHelper.GetParaValue(ParaSourceSaveCode, MasterAddress) != "-")
                     {
                         // Each switch shows one bit of the same word at 0x70006: bit 23 for
                         // parameter memory, 0 for emission, 1 for power, 24 for temperature and 25
                         // for power calibration.
-                        UIHelper.SetMyBtnState(this.myBtnParaMemory, 48, 458758, 23);
-                        UIHelper.SetMyBtnState(this.myBtnEmissionEnable, 48, 458758, 0);
-                        UIHelper.SetMyBtnState(this.myBtnPowerEnable, 48, 458758, 1);
-                        UIHelper.SetMyBtnState(this.myBtnTempEnable, 48, 458758, 24);
-                        UIHelper.SetMyBtnState(this.myBtnPowerCalibration, 48, 458758, 25);
+                        UIHelper.SetMyBtnState(this.myBtnParaMemory, MasterAddress, ParaSourceSaveCode, 23);
+                        UIHelper.SetMyBtnState(this.myBtnEmissionEnable, MasterAddress, ParaSourceSaveCode, 0);
+                        UIHelper.SetMyBtnState(this.myBtnPowerEnable, MasterAddress, ParaSourceSaveCode, 1);
+                        UIHelper.SetMyBtnState(this.myBtnTempEnable, MasterAddress, ParaSourceSaveCode, 24);
+                        UIHelper.SetMyBtnState(this.myBtnPowerCalibration, MasterAddress, ParaSourceSaveCode, 25);
                         // Bits 26 and 27 together select the guide laser type. Bit 27 has weight 2
                         // and bit 26 has weight 1. For example, bit 27 set and bit 26 clear gives
                         // index 2, and both set give index 3.
-                        bool bRedPointerHardware = UIHelper.GetBitState(458758, 48, 26, false, true);
-                        bool bRedPointerFirmWare = UIHelper.GetBitState(458758, 48, 27, false, true);
+                        bool bRedPointerHardware = UIHelper.GetBitState(ParaSourceSaveCode, MasterAddress, 26, false, true);
+                        bool bRedPointerFirmWare = UIHelper.GetBitState(ParaSourceSaveCode, MasterAddress, 27, false, true);
                         int guideLaserType = (bRedPointerFirmWare ? 2 : 0) + (bRedPointerHardware ? 1 : 0);
                         // If the combined value has no matching item in the list, the first item
                         // is selected rather than setting an index that would throw.
