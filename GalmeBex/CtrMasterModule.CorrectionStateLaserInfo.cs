@@ -167,11 +167,11 @@ namespace GalmeBex
             clsMainControl.readParaResultList.Clear();
             for (int i = 0; i < clsMainControl.ManualReadParaList.Count(); i++)
             {
-                byte[] btemp = clsMainControl.ManualReadParaList[i];
+                byte[] buff = clsMainControl.ManualReadParaList[i];
                 // Builds the id big-endian from the first four bytes, e.g. 00 06 00 1B gives
                 // 0x6001B. Each entry needs at least four bytes. A first byte of 128
                 // or more overflows int and, unchecked, the id comes out negative.
-                int controlID = btemp[0] * 16777216 + btemp[1] * 65536 + btemp[2] * 256 + btemp[3];
+                int controlID = buff[0] * 0x1000000 + buff[1] * 0x10000 + buff[2] * 0x100 + buff[3];
                 // Only ids already in CurrentValue get their timestamps reset and a "-"
                 // placeholder result. Ids the dictionary lacks are skipped and get no result
                 // entry.
@@ -185,11 +185,11 @@ namespace GalmeBex
                     // The changed record is stored back into the dictionary, so the reset holds
                     // even if DataMsg is a value type.
                     clsMainControl.CurrentValue[controlID] = data;
-                    READ_PARA_RESULT temp = new READ_PARA_RESULT();
-                    temp.controlID = controlID;
-                    temp.result = "-";
-                    temp.value = "-";
-                    clsMainControl.readParaResultList.Add(temp);
+                    READ_PARA_RESULT read_para_result = new READ_PARA_RESULT();
+                    read_para_result.controlID = controlID;
+                    read_para_result.result = "-";
+                    read_para_result.value = "-";
+                    clsMainControl.readParaResultList.Add(read_para_result);
                 }
             }
         }
@@ -518,7 +518,7 @@ namespace GalmeBex
                 timeBuff[3] = Convert.ToByte(dtpSetLaserTime.Value.Hour);
                 timeBuff[4] = Convert.ToByte(dtpSetLaserTime.Value.Minute);
                 timeBuff[5] = Convert.ToByte(dtpSetLaserTime.Value.Second);
-                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x39, timeBuff, (byte)(timeBuff.Count()));
+                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x39, timeBuff, timeBuff.Count());
                 clsMainControl.bRecSetLaserTime = false;
                 UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
 
@@ -597,13 +597,11 @@ namespace GalmeBex
                 // Payload layout: bytes 0–3 hold the power-on seconds and bytes 4–7 the emission
                 // seconds, each big-endian.
                 byte[] data = new byte[8];
-                byte[] bpowerONtime = new byte[4];
-                byte[] bemissiontime = new byte[4];
                 // BitConverter returns the low byte first on little-endian machines, so the
                 // reversed copy below puts each count on the wire big-endian. For example, 1 h 2
                 // min 5 s = 3725 s = 0x00000E8D is sent as 00 00 0E 8D.
-                bpowerONtime = BitConverter.GetBytes(Convert.ToUInt32(iPowerOnSecond));
-                bemissiontime = BitConverter.GetBytes(Convert.ToUInt32(iEmissionOnSecond));
+                byte[] bpowerONtime = BitConverter.GetBytes(iPowerOnSecond);
+                byte[] bemissiontime = BitConverter.GetBytes(iEmissionOnSecond);
                 data[0] = bpowerONtime[3];
                 data[1] = bpowerONtime[2];
                 data[2] = bpowerONtime[1];
@@ -612,7 +610,7 @@ namespace GalmeBex
                 data[5] = bemissiontime[2];
                 data[6] = bemissiontime[1];
                 data[7] = bemissiontime[0];
-                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x69, data, (byte)(8));
+                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x69, data, 8);
                 clsMainControl.bRecSetLaserWorkTime = false;
                 UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
                 for (int i = 0; i < 100; i++)
@@ -668,7 +666,7 @@ namespace GalmeBex
                 lockbuff[0] = (byte)(dtpLockDate.Value.Year - 2000);
                 lockbuff[1] = Convert.ToByte(dtpLockDate.Value.Month);
                 lockbuff[2] = Convert.ToByte(dtpLockDate.Value.Day);
-                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x42, lockbuff, (byte)(lockbuff.Count()));
+                string comm = Obvevia_DLL.DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x42, lockbuff, lockbuff.Count());
                 clsMainControl.bRecSetUserMode = false;
                 UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
 

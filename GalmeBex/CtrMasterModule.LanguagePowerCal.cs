@@ -37,7 +37,6 @@ namespace GalmeBex
 			label7.Text = UIHelper.GetParaName(11, MasterAddress);
 			label9.Text = UIHelper.GetParaName(4, MasterAddress);
 			label6.Text = UIHelper.GetParaName(12, MasterAddress);
-			label6.Text = UIHelper.GetParaName(12, MasterAddress);
 			lblTitleLaserPower.Text = UIHelper.GetParaName(0x40016, MasterAddress);
 			label5.Text = UIHelper.GetParaName(1, MasterAddress);
 			label14.Text = UIHelper.GetParaName(0x6001B, MasterAddress);
@@ -339,7 +338,7 @@ namespace GalmeBex
 						// The band is asymmetric: below -0.5% of iMaxPower raises the correction,
 						// above +1.5% lowers it. With iMaxPower 1000, anything from -5 to +15
 						// counts as steady.
-						if (powerDeviation < (float)(-1 * clsMainControl.iMaxPower) * 0.005f)
+						if (powerDeviation < -1 * clsMainControl.iMaxPower * 0.005f)
 						{
 							// Any adjustment restarts the steadiness count, so a point only passes
 							// after enough consecutive in-band readings.
@@ -348,10 +347,10 @@ namespace GalmeBex
 							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>设定当前修正系数=" + raisedCorrection.ToString());
 							clsMainControl.bSetParaCondition = true;
 							clsMainControl.ManualSetParaList.Clear();
-							UIHelper.SetValuePara((double)raisedCorrection, MasterAddress, currentParaArray[iCalPowerIndex]);
+							UIHelper.SetValuePara(raisedCorrection, MasterAddress, currentParaArray[iCalPowerIndex]);
 							// The working value is updated before the write result is known. On
 							// failure it is reset to 0 anyway.
-							dPowerCorrectionCurrentPAValue = (double)raisedCorrection;
+							dPowerCorrectionCurrentPAValue = raisedCorrection;
 							if (clsMainControl.bSetParaCondition)
 							{
 								clsMainControl.InitSetParaDetailList();
@@ -388,15 +387,15 @@ namespace GalmeBex
 								}
 							}
 						}
-						else if (powerDeviation > (float)clsMainControl.iMaxPower * 0.015f)
+						else if (powerDeviation > clsMainControl.iMaxPower * 0.015f)
 						{
 							iPowerSteadyCount = 0;
 							float loweredCorrection = (float)(dPowerCorrectionCurrentPAValue - 1.0);
 							LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>设定当前修正系数=" + loweredCorrection.ToString());
 							clsMainControl.bSetParaCondition = true;
 							clsMainControl.ManualSetParaList.Clear();
-							UIHelper.SetValuePara((double)loweredCorrection, MasterAddress, currentParaArray[iCalPowerIndex]);
-							dPowerCorrectionCurrentPAValue = (double)loweredCorrection;
+							UIHelper.SetValuePara(loweredCorrection, MasterAddress, currentParaArray[iCalPowerIndex]);
+							dPowerCorrectionCurrentPAValue = loweredCorrection;
 							if (clsMainControl.bSetParaCondition)
 							{
 								clsMainControl.InitSetParaDetailList();
@@ -481,9 +480,9 @@ namespace GalmeBex
 						iCalPowerIndex++;
 						// Each point starts from its value in setPowerParaArray, and the ±1.0
 						// steps are applied to that value.
-						dPowerCorrectionCurrentPAValue = (double)setPowerParaArray[iCalPowerIndex];
+						dPowerCorrectionCurrentPAValue = setPowerParaArray[iCalPowerIndex];
 						// Output current percent follows the index: index 4 gives 40%.
-						clsMainControl.SendShortMsgPara.fCurrent = (float)(iCalPowerIndex * 10);
+						clsMainControl.SendShortMsgPara.fCurrent = iCalPowerIndex * 10;
 						clsMainControl.SendShortMsgPara.iRate = 1000;
 						clsMainControl.SendShortMsgPara.fDutyCycle = 100f;
 						clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.MSG_NOT_REC;

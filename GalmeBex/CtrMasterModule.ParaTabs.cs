@@ -210,9 +210,8 @@ namespace GalmeBex
                 InitReadParaDataBuffer();
                 // The command string is sent as ASCII bytes, so any character outside ASCII would
                 // be replaced before it is sent.
-                string sCmd = clsMainControl.SendStr;
                 /////UDP发送对应的参数
-                UDPHelper.Send(Encoding.ASCII.GetBytes(sCmd));
+                UDPHelper.Send(Encoding.ASCII.GetBytes(clsMainControl.SendStr));
             }
 
             // Polls for the reply up to 12 times, 100 ms apart, which blocks the UI thread for at
@@ -307,9 +306,8 @@ namespace GalmeBex
                 InitReadPowerParaList();
                 clsMainControl.GetCmd(false);
                 InitReadParaDataBuffer();
-                string sCmd = clsMainControl.SendStr;
                 /////UDP发送对应的参数
-                UDPHelper.Send(Encoding.ASCII.GetBytes(sCmd));
+                UDPHelper.Send(Encoding.ASCII.GetBytes(clsMainControl.SendStr));
             }
 
             for (int i = 0; i < 12; i++)
@@ -414,9 +412,8 @@ namespace GalmeBex
                 InitReadTempParaList();
                 clsMainControl.GetCmd(false);
                 InitReadParaDataBuffer();
-                string sCmd = clsMainControl.SendStr;
                 /////UDP发送对应的参数
-                UDPHelper.Send(Encoding.ASCII.GetBytes(sCmd));
+                UDPHelper.Send(Encoding.ASCII.GetBytes(clsMainControl.SendStr));
             }
 
             for (int i = 0; i < 12; i++)
@@ -536,9 +533,8 @@ namespace GalmeBex
                 InitReadCorrectionParaList();
                 clsMainControl.GetCmd(false);
                 InitReadParaDataBuffer();
-                string sCmd = clsMainControl.SendStr;
                 /////UDP发送对应的参数
-                UDPHelper.Send(Encoding.ASCII.GetBytes(sCmd));
+                UDPHelper.Send(Encoding.ASCII.GetBytes(clsMainControl.SendStr));
 
                 // Unlike the other read handlers, polling here happens only when a request was
                 // actually sent.

@@ -147,11 +147,11 @@ namespace GalmeBex
         #region 激光光纤断裂清零
         private void btnClearFiberBrokeAlarm_Click(object sender, EventArgs e)
         {
-            string rrr = DataHelper.GetSendComm((UInt16)clsMainControl.iCommAddress, 0x76, null, 0);
+            string comm = DataHelper.GetSendComm((UInt16)clsMainControl.iCommAddress, 0x76, null, 0);
             // The flag is cleared before sending, so an acknowledgement arriving during the wait
             // below is the one counted.
             clsMainControl.bMasterRecClearFiberAlarm = false;
-            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(rrr));
+            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
 
             // 100 waits of 10 ms give about one second. This loop blocks the UI thread without
             // pumping messages, so the flag must be set by another thread.
@@ -311,11 +311,11 @@ namespace GalmeBex
             }
             #endregion
 
-            string strTemp = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x37, newPassword, newPassword.Count());
+            string comm = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x37, newPassword, newPassword.Count());
             // The flag is reset before sending, so only an acknowledgement to this request ends
             // the wait early.
             clsMainControl.bRecSetPassword = false;
-            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(strTemp));
+            UDPHelper.Send(System.Text.Encoding.UTF7.GetBytes(comm));
 
             for (int i = 0; i < 100; i++)
             {   //最多等1秒
@@ -546,20 +546,20 @@ namespace GalmeBex
             // left as typed.
             if (e.KeyChar == 0x0D)
             {
-                string strMonth = "";
+                string strSN = "";
                 if (txtSN.Text.Length == 14)
                 {
-                    strMonth = txtSN.Text.Substring(6);
-                    strMonth = strMonth.Substring(0, 2) + GetMonthStr(strMonth.Substring(2, 1)) + strMonth.Substring(3);
-                    txtSN.Text = strMonth;
+                    strSN = txtSN.Text.Substring(6);
+                    strSN = strSN.Substring(0, 2) + GetMonthStr(strSN.Substring(2, 1)) + strSN.Substring(3);
+                    txtSN.Text = strSN;
                 }
                 else if (txtSN.Text.Length == 23 && txtSN.Text.Split(new char[] { ' ' }).Count() == 2
                     && txtSN.Text.Split(new char[] { ' ' })[1].Length == 14
                     )
                 {
-                    strMonth = txtSN.Text.Split(new char[] { ' ' })[1].Substring(6);
-                    strMonth = strMonth.Substring(0, 2) + GetMonthStr(strMonth.Substring(2, 1)) + strMonth.Substring(3);
-                    txtSN.Text = strMonth;
+                    strSN = txtSN.Text.Split(new char[] { ' ' })[1].Substring(6);
+                    strSN = strSN.Substring(0, 2) + GetMonthStr(strSN.Substring(2, 1)) + strSN.Substring(3);
+                    txtSN.Text = strSN;
                 }
             }
 

@@ -519,7 +519,7 @@ namespace GalmeBex
         /// </summary>
         private void ShowReadSuccessResult()
         {
-            for (int i = 0; i < clsMainControl.readParaResultList.Count<CymeBex.READ_PARA_RESULT>(); i++)
+            for (int i = 0; i < clsMainControl.readParaResultList.Count(); i++)
             {
                 if (clsMainControl.readParaResultList[i].result == "Success")
                 {
