@@ -57,8 +57,8 @@ namespace GalmeBex
                 else
                 {
                     // The condition flag is forced to true before values are queued and is tested
-                    // again after all queueing calls. If it ends false, message L0118 is shown and
-                    // the confirm dialog is not opened.
+                    // again after all queueing calls. If it ends false, the parameter error is
+                    // shown and the confirm dialog is not opened.
                     clsMainControl.bSetParaCondition = true;
                     // Clearing the list first means the confirm dialog only lists values queued by
                     // this button.
@@ -100,7 +100,8 @@ namespace GalmeBex
                     if (clsMainControl.bSetParaCondition)
                     {
                         // The detail list for the confirm dialog is built from the queued values.
-                        // An empty list shows message L0119 and nothing is offered for sending.
+                        // An empty list shows the no-change message and nothing is offered for
+                        // sending.
                         clsMainControl.InitSetParaDetailList();
                         if (clsMainControl.setParaDetailList.Count() == 0)
                         {
