@@ -322,19 +322,7 @@ namespace GalmeBex
 						// Target is iCalPowerIndex tenths of iMaxPower. With iMaxPower 1000 at
 						// index 3: target 300, and a reading of 290 gives deviation -10.
 						float powerDeviation = realPower - clsMainControl.iMaxPower * iCalPowerIndex / 10f;
-						LogHelper.WriteDataLog(string.Concat(new string[]
-						{
-							"功率线性校准步骤",
-							iStepPowerCal.ToString(),
-							">>当前功率点电流百分数=",
-							currentPercentText,
-							"设定功率=",
-							(clsMainControl.iMaxPower * iCalPowerIndex / 10f).ToString("f0"),
-							"实时功率=",
-							realPowerText,
-							"功率偏差=",
-							powerDeviation.ToString("f0")
-						}));
+						LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal.ToString() + ">>当前功率点电流百分数=" + currentPercentText + "设定功率=" + (clsMainControl.iMaxPower * iCalPowerIndex / 10f).ToString("f0") + "实时功率=" + realPowerText + "功率偏差=" + powerDeviation.ToString("f0"));
 						// The band is asymmetric: below -0.5% of iMaxPower raises the correction,
 						// above +1.5% lowers it. With iMaxPower 1000, anything from -5 to +15
 						// counts as steady.
