@@ -235,7 +235,6 @@ namespace GalmeBex
                 int controlID = buff[0] * 0x1000000 + buff[1] * 0x10000 + buff[2] * 0x100 + buff[3];
                 if (CurrentValue.ContainsKey(controlID))
                 {
-                    DataMsg datamsg = CurrentValue[controlID];
                     set_para_result.controlID = controlID;
                     set_para_result.result = "-";
                     setParaResultList.Add(set_para_result);
@@ -351,7 +350,6 @@ namespace GalmeBex
                 autoReadParaList.Clear();
                 struct_AutoReadPara struct_autoReadPara = new struct_AutoReadPara();
                 List<Byte[]> paraList = new List<Byte[]>();
-                Byte[] commIdBuff = new Byte[4];
                 //设备信息
                 struct_autoReadPara.autoReadType = AUTO_READ_TYPE.READ_TYPE_CONST;
                 // Each group needs a new List. List is a reference type, so reusing one instance
@@ -2724,7 +2722,6 @@ namespace GalmeBex
             // ReadMaster are dropped. An empty ParamList leaves the list empty, and ReadPara then
             // sends nothing.
             ManualReadParaList = new List<Byte[]>();
-            Byte[] commIdBuff = new Byte[4];
 
             if (ParamList.Count > 0)
             {
@@ -2752,7 +2749,7 @@ namespace GalmeBex
             // The list is split into packets of at most iMaxDataSize entries. For example, 120
             // entries at 50 per packet give Ceiling(2.4) = 3 packets of 50, 50 and 20. An empty
             // list gives zero packets, and nothing is sent.
-            for (int i = 0; i < Math.Ceiling((Double)ManualReadParaList.Count() / (Double)iMaxDataSize); i++)
+            for (int i = 0; i < Math.Ceiling((Double)ManualReadParaList.Count() / iMaxDataSize); i++)
             {
                 // The pause falls only between packets, never before the first. Three packets
                 // therefore block the calling thread for 2 × iReadParaTimeDelay, which is 400 ms
@@ -2772,7 +2769,7 @@ namespace GalmeBex
                 // ReadPara frames use code 49 and SetPara frames use code 50, with the same
                 // address and framing. iCommAddress is narrowed to UInt16 here; 65535 is the
                 // largest value that passes unchanged, and larger values wrap.
-                String comm = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)49, sendBuff, sendBuff.Length);
+                String comm = DataHelper.GetSendComm((UInt16)iCommAddress, 49, sendBuff, sendBuff.Length);
                 UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
             }
         }
@@ -2784,7 +2781,7 @@ namespace GalmeBex
         {
             // Same batching and inter-packet pause as ReadPara, sized by iMaxSetDataSize; see the
             // worked example there. Each entry carries an ID plus a four-byte value.
-            for (int i = 0; i < Math.Ceiling((Double)ManualSetParaList.Count() / (Double)iMaxSetDataSize); i++)
+            for (int i = 0; i < Math.Ceiling((Double)ManualSetParaList.Count() / iMaxSetDataSize); i++)
             {
                 if (i > 0)
                 {
@@ -2798,7 +2795,7 @@ namespace GalmeBex
                 Byte[] sendBuff = DataHelper.GetMultiWriteBuff(paraList);
                 // GetMultiWriteBuff packs the ID-plus-value entries of this packet into one
                 // payload.
-                String comm = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)50, sendBuff, sendBuff.Length);
+                String comm = DataHelper.GetSendComm((UInt16)iCommAddress, 50, sendBuff, sendBuff.Length);
                 UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
             }
         }
@@ -2904,7 +2901,7 @@ namespace GalmeBex
                 if (AutoReadConstParaList.Count > 0)
                 {
                     Byte[] sendBuff = DataHelper.GetMultiReadBuffer(AutoReadConstParaList);
-                    AutoStr = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)49, sendBuff, sendBuff.Length);
+                    AutoStr = DataHelper.GetSendComm((UInt16)iCommAddress, 49, sendBuff, sendBuff.Length);
                 }
                 return AutoStr;
             }
@@ -2913,7 +2910,7 @@ namespace GalmeBex
                 if (ManualReadParaList.Count > 0)
                 {
                     Byte[] sendBuff = DataHelper.GetMultiReadBuffer(ManualReadParaList);
-                    SendStr = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)49, sendBuff, sendBuff.Length);
+                    SendStr = DataHelper.GetSendComm((UInt16)iCommAddress, 49, sendBuff, sendBuff.Length);
                 }
                 return SendStr;
             }
@@ -2937,25 +2934,24 @@ namespace GalmeBex
             // previous values.
             if (CommonThread.isConnect)
             {
-                String comm = "";
                 // Codes 63, 56, 53 and 52 are each paired with the flag reset next to them: laser
                 // model, laser date, master SN and system info.
-                comm = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)63, null, 0);
+                String comm = DataHelper.GetSendComm((UInt16)iCommAddress, 63, null, 0);
                 // Each reply flag is cleared before its request goes out. Clearing it after the
                 // send could erase a reply that had already arrived. The 50 ms gaps space the four
                 // requests apart.
                 bRecReadLaserModel = false;
                 UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
                 Thread.Sleep(50);
-                comm = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)56, null, 0);
+                comm = DataHelper.GetSendComm((UInt16)iCommAddress, 56, null, 0);
                 bRecReadLaserDate = false;
                 UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
                 Thread.Sleep(50);
-                comm = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)53, null, 0);
+                comm = DataHelper.GetSendComm((UInt16)iCommAddress, 53, null, 0);
                 bRecReadMasterSN = false;
                 UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
                 Thread.Sleep(50);
-                comm = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)52, null, 0);
+                comm = DataHelper.GetSendComm((UInt16)iCommAddress, 52, null, 0);
                 bRecReadSystemInfo = false;
                 UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
                 Thread.Sleep(50);
@@ -3008,13 +3004,12 @@ namespace GalmeBex
                     UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
                 }
                 Thread.Sleep(100);
-                String comm = "";
-                comm = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)61, null, 0);
+                String comm = DataHelper.GetSendComm((UInt16)iCommAddress, 61, null, 0);
                 bRecReadLockDate = false;
                 UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
                 Thread.Sleep(50);
 
-                comm = DataHelper.GetSendComm((UInt16)iCommAddress, (Byte)67, null, 0);
+                comm = DataHelper.GetSendComm((UInt16)iCommAddress, 67, null, 0);
                 bRecReadLaserLockDate = false;
                 UDPHelper.Send(Encoding.UTF7.GetBytes(comm));
                 Thread.Sleep(50);
