@@ -40,7 +40,7 @@ namespace GalmeBex
                     for (int i = 0; i < paraList.Count; i += clsMainControl.iMaxDataSize)
                     {
                         Byte[] sendBuff = DataHelper.GetMultiReadBuffer(paraList.Skip(i).Take(clsMainControl.iMaxDataSize).ToList());
-                        String comm = DataHelper.GetSendComm((UInt16)clsMainControl.iCommAddress, (Byte)49, sendBuff, sendBuff.Length);
+                        String comm = DataHelper.GetSendComm((UInt16)clsMainControl.iCommAddress, 49, sendBuff, sendBuff.Length);
                         UDPHelper.Send(Encoding.ASCII.GetBytes(comm));
                     }
                 }

@@ -349,12 +349,11 @@ namespace GalmeBex
                 // with every group.
                 autoReadParaList.Clear();
                 struct_AutoReadPara struct_autoReadPara = new struct_AutoReadPara();
-                List<Byte[]> paraList = new List<Byte[]>();
                 //设备信息
                 struct_autoReadPara.autoReadType = AUTO_READ_TYPE.READ_TYPE_CONST;
                 // Each group needs a new List. List is a reference type, so reusing one instance
                 // would make every group share, and keep growing, the same list.
-                paraList = new List<byte[]>();
+                List<Byte[]> paraList = new List<byte[]>();
                 // The fixed IDs use 0x30 in the first argument, the same position that receives
                 // MasterID in the isAuto line above.
                 paraList.Add(DataHelper.GetSingleReadBuffer(0x30, 0x600AE));
@@ -2731,8 +2730,7 @@ namespace GalmeBex
                     // an empty one, is skipped.
                     if (item.ParaType == "Parm")
                     {
-                        Byte[] command = DataHelper.GetSingleReadBuffer(0x30, Convert.ToInt32(item.ID, 16));
-                        ManualReadParaList.Add(command);
+                        ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, Convert.ToInt32(item.ID, 16)));
                     }
                 }
             }
