@@ -3015,15 +3015,15 @@ namespace GalmeBex
         }
 
 
-        public static Thread readMaster = null;
+        public static Thread readMasterThread = null;
         /// <summary>
         /// 读取主控参数
         /// </summary>
         public static void ReadMaster()
         {
-            readLockDateThread = new Thread(ReadMasterWorkThread);
-            readLockDateThread.IsBackground = true;
-            readLockDateThread.Start();
+            readMasterThread = new Thread(ReadMasterWorkThread);
+            readMasterThread.IsBackground = true;
+            readMasterThread.Start();
         }
         private static void ReadMasterWorkThread()
         {
@@ -3099,17 +3099,17 @@ namespace GalmeBex
         /// <summary>
         /// XML读取文件
         /// </summary>
-        /// <param name="rootxml">文档</param>
+        /// <param name="node">节点</param>
         /// <param name="name">节点中的内容名字</param>
         /// <returns>返回值</returns>
-        public static String XMLAttributeGetValue(XmlNode rootxml, String name)
+        public static String XMLAttributeGetValue(XmlNode node, String name)
         {
             String attributeValue = string.Empty;
             // A missing node, attribute collection or attribute yields an empty string rather than
             // null, so callers see "" for absent attributes.
-            if (rootxml != null && rootxml.Attributes != null && rootxml.Attributes[name] != null)
+            if (node != null && node.Attributes != null && node.Attributes[name] != null)
             {
-                attributeValue = rootxml.Attributes[name].Value;
+                attributeValue = node.Attributes[name].Value;
             }
             return attributeValue;
         }
@@ -3146,15 +3146,15 @@ namespace GalmeBex
                     {
                         if (varnode.Name == "Variable")
                         {
-                            Variable_Param var = new Variable_Param();
-                            var.ChName = XMLAttributeGetValue(varnode, "ChName");
-                            var.EnName = XMLAttributeGetValue(varnode, "EnName");
-                            var.Type = XMLAttributeGetValue(varnode, "DataType");
-                            var.MasterID = XMLAttributeGetValue(varnode, "MasterID");
-                            var.ID = XMLAttributeGetValue(varnode, "ID");
-                            var.isAuto = XMLAttributeGetValue(varnode, "isAuto");
-                            var.ParaType = XMLAttributeGetValue(varnode, "ParaType");
-                            result.Add(var);
+                            Variable_Param param = new Variable_Param();
+                            param.ChName = XMLAttributeGetValue(varnode, "ChName");
+                            param.EnName = XMLAttributeGetValue(varnode, "EnName");
+                            param.Type = XMLAttributeGetValue(varnode, "DataType");
+                            param.MasterID = XMLAttributeGetValue(varnode, "MasterID");
+                            param.ID = XMLAttributeGetValue(varnode, "ID");
+                            param.isAuto = XMLAttributeGetValue(varnode, "isAuto");
+                            param.ParaType = XMLAttributeGetValue(varnode, "ParaType");
+                            result.Add(param);
                         }
                     }
                 }
@@ -3188,13 +3188,13 @@ namespace GalmeBex
                     {
                         if (varnode.Name == "BitVariable")
                         {
-                            Variable_BitParam var = new Variable_BitParam();
-                            var.ChName = XMLAttributeGetValue(varnode, "ChName");
-                            var.EnName = XMLAttributeGetValue(varnode, "EnName");
-                            var.ID = XMLAttributeGetValue(varnode, "ID");
-                            var.MasterID = XMLAttributeGetValue(varnode, "MasterID");
-                            var.BitIndex = XMLAttributeGetValue(varnode, "BitIndex");
-                            result.Add(var);
+                            Variable_BitParam bitParam = new Variable_BitParam();
+                            bitParam.ChName = XMLAttributeGetValue(varnode, "ChName");
+                            bitParam.EnName = XMLAttributeGetValue(varnode, "EnName");
+                            bitParam.ID = XMLAttributeGetValue(varnode, "ID");
+                            bitParam.MasterID = XMLAttributeGetValue(varnode, "MasterID");
+                            bitParam.BitIndex = XMLAttributeGetValue(varnode, "BitIndex");
+                            result.Add(bitParam);
                         }
                     }
                 }

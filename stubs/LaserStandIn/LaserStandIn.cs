@@ -21,7 +21,7 @@ namespace LaserStandIn
         private const int CmdReadModel = 0x3F;
         private const int CmdSetModel = 0x40;
         private const int CmdSetLockDate = 0x42;
-        private const int CmdReadLockDate2 = 0x43;
+        private const int CmdReadLaserLockDate = 0x43;
         private const int CmdRead = 49;
         private const int CmdWrite = 50;
         private const int CmdSetUseTimes = 0x69;
@@ -199,7 +199,7 @@ namespace LaserStandIn
                     }
                     return new byte[0];
                 case CmdReadLockDate:
-                case CmdReadLockDate2:
+                case CmdReadLaserLockDate:
                     return lockDate.ToArray();
                 case CmdSetPassword:
                     password = data.Take(8).ToArray();

@@ -20,8 +20,8 @@ namespace Obvevia_DLL
         public const int WriteReplyEntryLength = 5;
 
         /// <summary>
-        /// The key of a parameter: its id, with the board address counted from the master board's 0x30
-        /// in the top byte, so keys of the master board are the ids themselves.
+        /// The key of a parameter: its id, with the board address XORed with the master board's 0x30 in
+        /// the top byte, so keys of the master board are the ids themselves.
         /// </summary>
         public static int GetCompleteID(int id, int masterId)
         {
