@@ -46,12 +46,12 @@ namespace GalmeBex
 			label10.Text = UIHelper.GetParaName(50, MasterAddress);
 			label2.Text = UIHelper.GetParaName(0x6000E, MasterAddress);
 			label11.Text = UIHelper.GetParaName(51, MasterAddress);
-			label21.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 23);
-			label24.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 0);
-			label25.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 1);
+			label21.Text = UIHelper.GetBitParaName(MasterSwitchWord, MasterAddress, 23);
+			label24.Text = UIHelper.GetBitParaName(MasterSwitchWord, MasterAddress, 0);
+			label25.Text = UIHelper.GetBitParaName(MasterSwitchWord, MasterAddress, 1);
 			lblDewLimit.Text = UIHelper.GetParaName(0x60073, MasterAddress);
-			lblAuto.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 25);
-			lblTempProtect.Text = UIHelper.GetBitParaName(ParaSourceSaveCode, MasterAddress, 24);
+			lblAuto.Text = UIHelper.GetBitParaName(MasterSwitchWord, MasterAddress, 25);
+			lblTempProtect.Text = UIHelper.GetBitParaName(MasterSwitchWord, MasterAddress, 24);
 			btnStart.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Start);
 			btnStop.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Stop);
 			label23.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_MonitorEnable);

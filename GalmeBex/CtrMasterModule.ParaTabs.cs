@@ -20,7 +20,7 @@ namespace GalmeBex
         /// touches only its own group of bits. Every bit number used in a SetBitPara call must
         /// match the one used in the matching SetMyBtnState or GetBitState call.
         /// </summary>
-        private const int ParaSourceSaveCode = 0x70006;
+        private const int MasterSwitchWord = 0x70006;
 
         private void btnSetParam_Click(object sender, EventArgs e)
         {
@@ -82,11 +82,11 @@ namespace GalmeBex
                     // Every call from here on writes a single bit of the same flag parameter.
                     // Other bits of that parameter are handled by the optical, power and
                     // temperature handlers.
-                    UIHelper.SetBitPara(myBtnParaMemory.Checked, MasterAddress, ParaSourceSaveCode, 23);
-                    UIHelper.SetBitPara(myBtnEmissionEnable.Checked, MasterAddress, ParaSourceSaveCode, 0);
-                    UIHelper.SetBitPara(myBtnPowerEnable.Checked, MasterAddress, ParaSourceSaveCode, 1);
-                    UIHelper.SetBitPara(myBtnTempEnable.Checked, MasterAddress, ParaSourceSaveCode, 24);
-                    UIHelper.SetBitPara(myBtnPowerCalibration.Checked, MasterAddress, ParaSourceSaveCode, 25);
+                    UIHelper.SetBitPara(myBtnParaMemory.Checked, MasterAddress, MasterSwitchWord, 23);
+                    UIHelper.SetBitPara(myBtnEmissionEnable.Checked, MasterAddress, MasterSwitchWord, 0);
+                    UIHelper.SetBitPara(myBtnPowerEnable.Checked, MasterAddress, MasterSwitchWord, 1);
+                    UIHelper.SetBitPara(myBtnTempEnable.Checked, MasterAddress, MasterSwitchWord, 24);
+                    UIHelper.SetBitPara(myBtnPowerCalibration.Checked, MasterAddress, MasterSwitchWord, 25);
                     // The guide laser type index is packed into bits 26 (low) and 27 (high) of the
                     // shared flag word, so only indices 0 to 3 fit. For example, index 2 is 0b10,
                     // which gives bit 26 clear and bit 27 set. The read side in
@@ -95,8 +95,8 @@ namespace GalmeBex
                     byte nGuideNameIndex = (byte)nGuideType;
                     bool bit0 = ((nGuideNameIndex >> 0) & 0x1) == 1;
                     bool bit1 = ((nGuideNameIndex >> 1) & 0x1) == 1;
-                    UIHelper.SetBitPara(bit0, MasterAddress, ParaSourceSaveCode, 26);
-                    UIHelper.SetBitPara(bit1, MasterAddress, ParaSourceSaveCode, 27);
+                    UIHelper.SetBitPara(bit0, MasterAddress, MasterSwitchWord, 26);
+                    UIHelper.SetBitPara(bit1, MasterAddress, MasterSwitchWord, 27);
                     if (clsMainControl.bSetParaCondition)
                     {
                         // The detail list for the confirm dialog is built from the queued values.
@@ -133,7 +133,7 @@ namespace GalmeBex
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 1));
                 // Reading the flag parameter once supplies all the switch states shown by
                 // ShowReadBasicResult, including the two guide laser type bits.
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, ParaSourceSaveCode));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, MasterSwitchWord));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 4));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x60007));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 11));
@@ -174,15 +174,15 @@ namespace GalmeBex
             {
                 cmbPowerType.SelectedIndex = -1;
             }
-            UIHelper.SetMyBtnState(myBtnParaMemory, MasterAddress, ParaSourceSaveCode, 23);
-            UIHelper.SetMyBtnState(myBtnEmissionEnable, MasterAddress, ParaSourceSaveCode, 0);
-            UIHelper.SetMyBtnState(myBtnPowerEnable, MasterAddress, ParaSourceSaveCode, 1);
-            UIHelper.SetMyBtnState(myBtnTempEnable, MasterAddress, ParaSourceSaveCode, 24);
-            UIHelper.SetMyBtnState(myBtnPowerCalibration, MasterAddress, ParaSourceSaveCode, 25);
+            UIHelper.SetMyBtnState(myBtnParaMemory, MasterAddress, MasterSwitchWord, 23);
+            UIHelper.SetMyBtnState(myBtnEmissionEnable, MasterAddress, MasterSwitchWord, 0);
+            UIHelper.SetMyBtnState(myBtnPowerEnable, MasterAddress, MasterSwitchWord, 1);
+            UIHelper.SetMyBtnState(myBtnTempEnable, MasterAddress, MasterSwitchWord, 24);
+            UIHelper.SetMyBtnState(myBtnPowerCalibration, MasterAddress, MasterSwitchWord, 25);
             // GetBitState and GetParaValue take the parameter code before the board address.
             // SetMyBtnState, SetBitPara and GetSingleReadBuffer take the address first.
-            bool bit0 = UIHelper.GetBitState(ParaSourceSaveCode, MasterAddress, 26, false, true);
-            bool bit1 = UIHelper.GetBitState(ParaSourceSaveCode, MasterAddress, 27, false, true);
+            bool bit0 = UIHelper.GetBitState(MasterSwitchWord, MasterAddress, 26, false, true);
+            bool bit1 = UIHelper.GetBitState(MasterSwitchWord, MasterAddress, 27, false, true);
             // Rebuilds the guide laser type from bits 26 and 27, the reverse of the packing in the
             // set handler. For example, bit1 set and bit0 clear gives 2 + 0 = 2. An index past the
             // end of the combo box falls back to the first entry.
@@ -248,7 +248,7 @@ namespace GalmeBex
                 // Parameters 49, 24 and 25 fill the three optical text boxes. The flag parameter
                 // supplies the five enable switches at bits 8 to 12.
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 49));
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, ParaSourceSaveCode));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, MasterSwitchWord));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 24));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 25));
             }
@@ -259,11 +259,11 @@ namespace GalmeBex
             txtbaseMagnification.Text = UIHelper.GetParaValue(25, MasterAddress);
             txtMagnification.Text = UIHelper.GetParaValue(24, MasterAddress);
             // Bits 8 to 12 of the flag parameter must match the bits written in btnSetLight_Click.
-            UIHelper.SetMyBtnState(myBtnHighEnable, MasterAddress, ParaSourceSaveCode, 10);
-            UIHelper.SetMyBtnState(myBtnScatteredEnable1, MasterAddress, ParaSourceSaveCode, 11);
-            UIHelper.SetMyBtnState(myBtnScatteredEnable2, MasterAddress, ParaSourceSaveCode, 12);
-            UIHelper.SetMyBtnState(myBtnScatteredEnable3, MasterAddress, ParaSourceSaveCode, 8);
-            UIHelper.SetMyBtnState(myBtnScatteredEnable4, MasterAddress, ParaSourceSaveCode, 9);
+            UIHelper.SetMyBtnState(myBtnHighEnable, MasterAddress, MasterSwitchWord, 10);
+            UIHelper.SetMyBtnState(myBtnScatteredEnable1, MasterAddress, MasterSwitchWord, 11);
+            UIHelper.SetMyBtnState(myBtnScatteredEnable2, MasterAddress, MasterSwitchWord, 12);
+            UIHelper.SetMyBtnState(myBtnScatteredEnable3, MasterAddress, MasterSwitchWord, 8);
+            UIHelper.SetMyBtnState(myBtnScatteredEnable4, MasterAddress, MasterSwitchWord, 9);
         }
 
         private void btnSetLight_Click(object sender, EventArgs e)
@@ -275,11 +275,11 @@ namespace GalmeBex
             UIHelper.SetTextBoxPara(tbHighReflexProtectTime1, MasterAddress, 49);
             UIHelper.SetTextBoxPara(txtMagnification, MasterAddress, 24);
             UIHelper.SetTextBoxPara(txtbaseMagnification, MasterAddress, 25);
-            UIHelper.SetBitPara(myBtnHighEnable.Checked, MasterAddress, ParaSourceSaveCode, 10);
-            UIHelper.SetBitPara(myBtnScatteredEnable1.Checked, MasterAddress, ParaSourceSaveCode, 11);
-            UIHelper.SetBitPara(myBtnScatteredEnable2.Checked, MasterAddress, ParaSourceSaveCode, 12);
-            UIHelper.SetBitPara(myBtnScatteredEnable3.Checked, MasterAddress, ParaSourceSaveCode, 8);
-            UIHelper.SetBitPara(myBtnScatteredEnable4.Checked, MasterAddress, ParaSourceSaveCode, 9);
+            UIHelper.SetBitPara(myBtnHighEnable.Checked, MasterAddress, MasterSwitchWord, 10);
+            UIHelper.SetBitPara(myBtnScatteredEnable1.Checked, MasterAddress, MasterSwitchWord, 11);
+            UIHelper.SetBitPara(myBtnScatteredEnable2.Checked, MasterAddress, MasterSwitchWord, 12);
+            UIHelper.SetBitPara(myBtnScatteredEnable3.Checked, MasterAddress, MasterSwitchWord, 8);
+            UIHelper.SetBitPara(myBtnScatteredEnable4.Checked, MasterAddress, MasterSwitchWord, 9);
             if (clsMainControl.bSetParaCondition)
             {
                 clsMainControl.InitSetParaDetailList();
@@ -339,14 +339,14 @@ namespace GalmeBex
             clsMainControl.ManualSetParaList.Clear();
             // Power supply switches use bits 2, 4, 5, 6, 7, 13, 14 and 15 of the flag parameter.
             // The matching reads are in ShowReadPowerResult.
-            UIHelper.SetBitPara(myBtnACDCEnable.Checked, MasterAddress, ParaSourceSaveCode, 2);
-            UIHelper.SetBitPara(myBtnACDCErr.Checked, MasterAddress, ParaSourceSaveCode, 5);
-            UIHelper.SetBitPara(myBtnACDCCAN.Checked, MasterAddress, ParaSourceSaveCode, 7);
-            UIHelper.SetBitPara(myBtnACDCOpen.Checked, MasterAddress, ParaSourceSaveCode, 6);
-            UIHelper.SetBitPara(myBtncurrentdriveEnable.Checked, MasterAddress, ParaSourceSaveCode, 4);
-            UIHelper.SetBitPara(myBtnCurrentErr.Checked, MasterAddress, ParaSourceSaveCode, 13);
-            UIHelper.SetBitPara(myBtnOPEN.Checked, MasterAddress, ParaSourceSaveCode, 14);
-            UIHelper.SetBitPara(myBtnCurrentCAN.Checked, MasterAddress, ParaSourceSaveCode, 15);
+            UIHelper.SetBitPara(myBtnACDCEnable.Checked, MasterAddress, MasterSwitchWord, 2);
+            UIHelper.SetBitPara(myBtnACDCErr.Checked, MasterAddress, MasterSwitchWord, 5);
+            UIHelper.SetBitPara(myBtnACDCCAN.Checked, MasterAddress, MasterSwitchWord, 7);
+            UIHelper.SetBitPara(myBtnACDCOpen.Checked, MasterAddress, MasterSwitchWord, 6);
+            UIHelper.SetBitPara(myBtncurrentdriveEnable.Checked, MasterAddress, MasterSwitchWord, 4);
+            UIHelper.SetBitPara(myBtnCurrentErr.Checked, MasterAddress, MasterSwitchWord, 13);
+            UIHelper.SetBitPara(myBtnOPEN.Checked, MasterAddress, MasterSwitchWord, 14);
+            UIHelper.SetBitPara(myBtnCurrentCAN.Checked, MasterAddress, MasterSwitchWord, 15);
             if (clsMainControl.bSetParaCondition)
             {
                 clsMainControl.InitSetParaDetailList();
@@ -367,14 +367,14 @@ namespace GalmeBex
         }
         private void ShowReadPowerResult()
         {
-            UIHelper.SetMyBtnState(myBtnACDCEnable, MasterAddress, ParaSourceSaveCode, 2);
-            UIHelper.SetMyBtnState(myBtnACDCErr, MasterAddress, ParaSourceSaveCode, 5);
-            UIHelper.SetMyBtnState(myBtnACDCOpen, MasterAddress, ParaSourceSaveCode, 6);
-            UIHelper.SetMyBtnState(myBtnACDCCAN, MasterAddress, ParaSourceSaveCode, 7);
-            UIHelper.SetMyBtnState(myBtncurrentdriveEnable, MasterAddress, ParaSourceSaveCode, 4);
-            UIHelper.SetMyBtnState(myBtnCurrentErr, MasterAddress, ParaSourceSaveCode, 13);
-            UIHelper.SetMyBtnState(myBtnOPEN, MasterAddress, ParaSourceSaveCode, 14);
-            UIHelper.SetMyBtnState(myBtnCurrentCAN, MasterAddress, ParaSourceSaveCode, 15);
+            UIHelper.SetMyBtnState(myBtnACDCEnable, MasterAddress, MasterSwitchWord, 2);
+            UIHelper.SetMyBtnState(myBtnACDCErr, MasterAddress, MasterSwitchWord, 5);
+            UIHelper.SetMyBtnState(myBtnACDCOpen, MasterAddress, MasterSwitchWord, 6);
+            UIHelper.SetMyBtnState(myBtnACDCCAN, MasterAddress, MasterSwitchWord, 7);
+            UIHelper.SetMyBtnState(myBtncurrentdriveEnable, MasterAddress, MasterSwitchWord, 4);
+            UIHelper.SetMyBtnState(myBtnCurrentErr, MasterAddress, MasterSwitchWord, 13);
+            UIHelper.SetMyBtnState(myBtnOPEN, MasterAddress, MasterSwitchWord, 14);
+            UIHelper.SetMyBtnState(myBtnCurrentCAN, MasterAddress, MasterSwitchWord, 15);
             // The ACDC and DCDC display flags follow the CAN switch bits (7 and 15) only after a
             // successful read. Setting those switches does not change these flags.
             if (myBtnACDCCAN.Checked)
@@ -401,7 +401,7 @@ namespace GalmeBex
             {
                 clsMainControl.ManualReadParaList = new List<byte[]>();
                 // All power supply switches come from the one flag parameter, so only it is read.
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, ParaSourceSaveCode));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, MasterSwitchWord));
             }
         }
 
@@ -443,12 +443,12 @@ namespace GalmeBex
         {
             // Sensor switches 1 to 5 are bits 18 to 22 and the interlock is bit 17 of the flag
             // parameter.
-            UIHelper.SetMyBtnState(myBtnTemp1, MasterAddress, ParaSourceSaveCode, 18);
-            UIHelper.SetMyBtnState(myBtnTemp2, MasterAddress, ParaSourceSaveCode, 19);
-            UIHelper.SetMyBtnState(myBtnTemp3, MasterAddress, ParaSourceSaveCode, 20);
-            UIHelper.SetMyBtnState(myBtnTemp4, MasterAddress, ParaSourceSaveCode, 21);
-            UIHelper.SetMyBtnState(myBtnTemp5, MasterAddress, ParaSourceSaveCode, 22);
-            UIHelper.SetMyBtnState(myBtnInterlock, MasterAddress, ParaSourceSaveCode, 17);
+            UIHelper.SetMyBtnState(myBtnTemp1, MasterAddress, MasterSwitchWord, 18);
+            UIHelper.SetMyBtnState(myBtnTemp2, MasterAddress, MasterSwitchWord, 19);
+            UIHelper.SetMyBtnState(myBtnTemp3, MasterAddress, MasterSwitchWord, 20);
+            UIHelper.SetMyBtnState(myBtnTemp4, MasterAddress, MasterSwitchWord, 21);
+            UIHelper.SetMyBtnState(myBtnTemp5, MasterAddress, MasterSwitchWord, 22);
+            UIHelper.SetMyBtnState(myBtnInterlock, MasterAddress, MasterSwitchWord, 17);
             // High limits use codes 0x600B0 to 0x600B4 and low limits use 0x600B5 to 0x600B9.
             // Sensor n maps to the nth code of each run, for example sensor 3 uses 0x600B2 for
             // the high limit and 0x600B7 for the low limit.
@@ -471,7 +471,7 @@ namespace GalmeBex
                 clsMainControl.ManualReadParaList = new List<byte[]>();
                 // The flag parameter is read along with the ten limits so that the sensor and
                 // interlock switches refresh together with them.
-                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, ParaSourceSaveCode));
+                clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, MasterSwitchWord));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B0));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B1));
                 clsMainControl.ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(MasterAddress, 0x600B2));
@@ -489,12 +489,12 @@ namespace GalmeBex
         {
             clsMainControl.bSetParaCondition = true;
             clsMainControl.ManualSetParaList.Clear();
-            UIHelper.SetBitPara(myBtnTemp1.Checked, MasterAddress, ParaSourceSaveCode, 18);
-            UIHelper.SetBitPara(myBtnTemp2.Checked, MasterAddress, ParaSourceSaveCode, 19);
-            UIHelper.SetBitPara(myBtnTemp3.Checked, MasterAddress, ParaSourceSaveCode, 20);
-            UIHelper.SetBitPara(myBtnTemp4.Checked, MasterAddress, ParaSourceSaveCode, 21);
-            UIHelper.SetBitPara(myBtnTemp5.Checked, MasterAddress, ParaSourceSaveCode, 22);
-            UIHelper.SetBitPara(myBtnInterlock.Checked, MasterAddress, ParaSourceSaveCode, 17);
+            UIHelper.SetBitPara(myBtnTemp1.Checked, MasterAddress, MasterSwitchWord, 18);
+            UIHelper.SetBitPara(myBtnTemp2.Checked, MasterAddress, MasterSwitchWord, 19);
+            UIHelper.SetBitPara(myBtnTemp3.Checked, MasterAddress, MasterSwitchWord, 20);
+            UIHelper.SetBitPara(myBtnTemp4.Checked, MasterAddress, MasterSwitchWord, 21);
+            UIHelper.SetBitPara(myBtnTemp5.Checked, MasterAddress, MasterSwitchWord, 22);
+            UIHelper.SetBitPara(myBtnInterlock.Checked, MasterAddress, MasterSwitchWord, 17);
             // The codes and their order must match InitReadTempParaList and ShowReadTemprResult,
             // so that a limit written here comes back in the same box.
             UIHelper.SetTextBoxPara(txtHighTemp1, MasterAddress, 0x600B0);

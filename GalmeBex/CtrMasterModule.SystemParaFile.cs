@@ -177,48 +177,48 @@ namespace GalmeBex
             System.Threading.Thread.Sleep(200);
             #region 参数存储、激光器使能
             /***     参数存储      ***/
-            UIHelper.SetMyBtnState(myBtnParaMemory, MasterAddress, ParaSourceSaveCode, 23);//参数存储
+            UIHelper.SetMyBtnState(myBtnParaMemory, MasterAddress, MasterSwitchWord, 23);//参数存储
 
             /****激光器使能****/
-            UIHelper.SetMyBtnState(myBtnEmissionEnable, MasterAddress, ParaSourceSaveCode, 0);//出光使能
-            // Every status button reads one bit of the same ParaSourceSaveCode word. Bits 3 and 16
+            UIHelper.SetMyBtnState(myBtnEmissionEnable, MasterAddress, MasterSwitchWord, 0);//出光使能
+            // Every status button reads one bit of MasterSwitchWord. Bits 3 and 16
             // are not mapped here.
-            UIHelper.SetMyBtnState(myBtnPowerEnable, MasterAddress, ParaSourceSaveCode, 1);//功率使能
-            UIHelper.SetMyBtnState(myBtnTempEnable, MasterAddress, ParaSourceSaveCode, 24);//温度使能
-            UIHelper.SetMyBtnState(myBtnPowerCalibration, MasterAddress, ParaSourceSaveCode, 25);//功率标定
+            UIHelper.SetMyBtnState(myBtnPowerEnable, MasterAddress, MasterSwitchWord, 1);//功率使能
+            UIHelper.SetMyBtnState(myBtnTempEnable, MasterAddress, MasterSwitchWord, 24);//温度使能
+            UIHelper.SetMyBtnState(myBtnPowerCalibration, MasterAddress, MasterSwitchWord, 25);//功率标定
             #endregion
             #region 高压驱动模块
             /***        高压驱动模块                   ***/
             //****模块使能****//
-            UIHelper.SetMyBtnState(myBtnHighEnable, MasterAddress, ParaSourceSaveCode, 10);//高压模块使能
+            UIHelper.SetMyBtnState(myBtnHighEnable, MasterAddress, MasterSwitchWord, 10);//高压模块使能
 
             //****误码****//
-            UIHelper.SetMyBtnState(myBtnScatteredEnable1, MasterAddress, ParaSourceSaveCode, 11);//偏振模块1档位
-            UIHelper.SetMyBtnState(myBtnScatteredEnable2, MasterAddress, ParaSourceSaveCode, 12);//偏振模块2档位
-            UIHelper.SetMyBtnState(myBtnScatteredEnable3, MasterAddress, ParaSourceSaveCode, 8);//偏振模块3档位
-            UIHelper.SetMyBtnState(myBtnScatteredEnable4, MasterAddress, ParaSourceSaveCode, 9);//偏振模块4档位
+            UIHelper.SetMyBtnState(myBtnScatteredEnable1, MasterAddress, MasterSwitchWord, 11);//偏振模块1档位
+            UIHelper.SetMyBtnState(myBtnScatteredEnable2, MasterAddress, MasterSwitchWord, 12);//偏振模块2档位
+            UIHelper.SetMyBtnState(myBtnScatteredEnable3, MasterAddress, MasterSwitchWord, 8);//偏振模块3档位
+            UIHelper.SetMyBtnState(myBtnScatteredEnable4, MasterAddress, MasterSwitchWord, 9);//偏振模块4档位
 
             //****ACDC异常****//
-            UIHelper.SetMyBtnState(myBtnACDCEnable, MasterAddress, ParaSourceSaveCode, 2);//ACDC模块使能
-            UIHelper.SetMyBtnState(myBtnACDCErr, MasterAddress, ParaSourceSaveCode, 5);//ACDC模块异常
-            UIHelper.SetMyBtnState(myBtnACDCOpen, MasterAddress, ParaSourceSaveCode, 6);//ACDC模块OPEN
-            UIHelper.SetMyBtnState(myBtnACDCCAN, MasterAddress, ParaSourceSaveCode, 7);//ACDC模块CAN通信
+            UIHelper.SetMyBtnState(myBtnACDCEnable, MasterAddress, MasterSwitchWord, 2);//ACDC模块使能
+            UIHelper.SetMyBtnState(myBtnACDCErr, MasterAddress, MasterSwitchWord, 5);//ACDC模块异常
+            UIHelper.SetMyBtnState(myBtnACDCOpen, MasterAddress, MasterSwitchWord, 6);//ACDC模块OPEN
+            UIHelper.SetMyBtnState(myBtnACDCCAN, MasterAddress, MasterSwitchWord, 7);//ACDC模块CAN通信
 
             //****DCDC异常****//
-            UIHelper.SetMyBtnState(myBtncurrentdriveEnable, MasterAddress, ParaSourceSaveCode, 4);//电流驱动模块使能
-            UIHelper.SetMyBtnState(myBtnCurrentErr, MasterAddress, ParaSourceSaveCode, 13);//DCDC模块异常
-            UIHelper.SetMyBtnState(myBtnOPEN, MasterAddress, ParaSourceSaveCode, 14);//DCDC模块OPEN
-            UIHelper.SetMyBtnState(myBtnCurrentCAN, MasterAddress, ParaSourceSaveCode, 15);//DCDC模块CAN通信
+            UIHelper.SetMyBtnState(myBtncurrentdriveEnable, MasterAddress, MasterSwitchWord, 4);//电流驱动模块使能
+            UIHelper.SetMyBtnState(myBtnCurrentErr, MasterAddress, MasterSwitchWord, 13);//DCDC模块异常
+            UIHelper.SetMyBtnState(myBtnOPEN, MasterAddress, MasterSwitchWord, 14);//DCDC模块OPEN
+            UIHelper.SetMyBtnState(myBtnCurrentCAN, MasterAddress, MasterSwitchWord, 15);//DCDC模块CAN通信
 
             //****温度****//
-            UIHelper.SetMyBtnState(myBtnTemp1, MasterAddress, ParaSourceSaveCode, 18);//PDA光放温度
-            UIHelper.SetMyBtnState(myBtnTemp2, MasterAddress, ParaSourceSaveCode, 19);//PDA驱动温度
-            UIHelper.SetMyBtnState(myBtnTemp3, MasterAddress, ParaSourceSaveCode, 20);//PDA基板温度
-            UIHelper.SetMyBtnState(myBtnTemp4, MasterAddress, ParaSourceSaveCode, 21);//泵浦板右上
-            UIHelper.SetMyBtnState(myBtnTemp5, MasterAddress, ParaSourceSaveCode, 22);//OPM温度
+            UIHelper.SetMyBtnState(myBtnTemp1, MasterAddress, MasterSwitchWord, 18);//PDA光放温度
+            UIHelper.SetMyBtnState(myBtnTemp2, MasterAddress, MasterSwitchWord, 19);//PDA驱动温度
+            UIHelper.SetMyBtnState(myBtnTemp3, MasterAddress, MasterSwitchWord, 20);//PDA基板温度
+            UIHelper.SetMyBtnState(myBtnTemp4, MasterAddress, MasterSwitchWord, 21);//泵浦板右上
+            UIHelper.SetMyBtnState(myBtnTemp5, MasterAddress, MasterSwitchWord, 22);//OPM温度
 
             //****interlock****//
-            UIHelper.SetMyBtnState(myBtnInterlock, MasterAddress, ParaSourceSaveCode, 17);//Interlock
+            UIHelper.SetMyBtnState(myBtnInterlock, MasterAddress, MasterSwitchWord, 17);//Interlock
 
             /***     CAN电源模块设置      ***/
             if (myBtnACDCCAN.Checked)

@@ -549,21 +549,21 @@ namespace GalmeBex
                     }
                     // "-" means this word was not read. In that case all switches below and the
                     // guide laser type keep whatever they showed before.
-                    if (UIHelper.GetParaValue(ParaSourceSaveCode, MasterAddress) != "-")
+                    if (UIHelper.GetParaValue(MasterSwitchWord, MasterAddress) != "-")
                     {
                         // Each switch shows one bit of the same word at 0x70006: bit 23 for
                         // parameter memory, 0 for emission, 1 for power, 24 for temperature and 25
                         // for power calibration.
-                        UIHelper.SetMyBtnState(this.myBtnParaMemory, MasterAddress, ParaSourceSaveCode, 23);
-                        UIHelper.SetMyBtnState(this.myBtnEmissionEnable, MasterAddress, ParaSourceSaveCode, 0);
-                        UIHelper.SetMyBtnState(this.myBtnPowerEnable, MasterAddress, ParaSourceSaveCode, 1);
-                        UIHelper.SetMyBtnState(this.myBtnTempEnable, MasterAddress, ParaSourceSaveCode, 24);
-                        UIHelper.SetMyBtnState(this.myBtnPowerCalibration, MasterAddress, ParaSourceSaveCode, 25);
+                        UIHelper.SetMyBtnState(this.myBtnParaMemory, MasterAddress, MasterSwitchWord, 23);
+                        UIHelper.SetMyBtnState(this.myBtnEmissionEnable, MasterAddress, MasterSwitchWord, 0);
+                        UIHelper.SetMyBtnState(this.myBtnPowerEnable, MasterAddress, MasterSwitchWord, 1);
+                        UIHelper.SetMyBtnState(this.myBtnTempEnable, MasterAddress, MasterSwitchWord, 24);
+                        UIHelper.SetMyBtnState(this.myBtnPowerCalibration, MasterAddress, MasterSwitchWord, 25);
                         // Bits 26 and 27 together select the guide laser type. Bit 27 has weight 2
                         // and bit 26 has weight 1. For example, bit 27 set and bit 26 clear gives
                         // index 2, and both set give index 3.
-                        bool bRedPointerHardware = UIHelper.GetBitState(ParaSourceSaveCode, MasterAddress, 26, false, true);
-                        bool bRedPointerFirmWare = UIHelper.GetBitState(ParaSourceSaveCode, MasterAddress, 27, false, true);
+                        bool bRedPointerHardware = UIHelper.GetBitState(MasterSwitchWord, MasterAddress, 26, false, true);
+                        bool bRedPointerFirmWare = UIHelper.GetBitState(MasterSwitchWord, MasterAddress, 27, false, true);
                         int guideLaserType = (bRedPointerFirmWare ? 2 : 0) + (bRedPointerHardware ? 1 : 0);
                         // If the combined value has no matching item in the list, the first item
                         // is selected rather than setting an index that would throw.
