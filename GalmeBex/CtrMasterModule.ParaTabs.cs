@@ -13,7 +13,7 @@ namespace GalmeBex
         /// <summary>
         /// Board address passed with every parameter read and write on this screen.
         /// </summary>
-        private const int MasterAddress = 48;
+        private const int MasterAddress = 0x30;
         /// <summary>
         /// A single parameter whose individual bits hold most of the on/off switches on this
         /// screen. Bits used here are 0, 1, 2, 4 to 15 and 17 to 27, and each set or read handler
